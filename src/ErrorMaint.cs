@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace CalbeTro
 {
@@ -162,6 +160,21 @@ namespace CalbeTro
             }
             List<InvoiceNotInPayment> result = c;
             return result;
+        }
+        /// <summary>
+        /// The InvoiceNotInPayment rows in the grid's shape; a null payment-type flag counts as false.
+        /// </summary>
+        public static List<InvNotInP> InvoicesNotInPayments()
+        {
+            return GetInvNotInPayment().Select(x => new InvNotInP
+            {
+                InvNo = x.InvNo,
+                CustNo = x.CustNo,
+                InvDate = x.InvDate,
+                Cash = x.Cash == true,
+                CCard = x.CCard == true,
+                EFT = x.EFT == true
+            }).ToList();
         }
 
         #endregion
