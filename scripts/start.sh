@@ -10,5 +10,5 @@ export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then
   exec mono src/bin/Release/net48/CalbeTro.exe
 else
-  exec xvfb-run -a -s "-screen 0 1280x1024x24" mono src/bin/Release/net48/CalbeTro.exe
+  exec xvfb-run -a -s "-screen 0 1920x1080x24" mono src/bin/Release/net48/CalbeTro.exe
 fi

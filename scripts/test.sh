@@ -10,7 +10,7 @@ packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //'
 XUNIT="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 RESULTS="$(mktemp -d)/xunit-results.xml"
 export MONO_IOMAP=all
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$XUNIT" tests/CalbeTro.Tests/bin/Release/net48/CalbeTro.Tests.dll \
+xvfb-run -a -s "-screen 0 1920x1080x24" mono "$XUNIT" tests/CalbeTro.Tests/bin/Release/net48/CalbeTro.Tests.dll \
   -parallel none -nologo -xml "$RESULTS" "$@"
 rc=$?
 if [ -s "$RESULTS" ]; then

@@ -7,8 +7,6 @@ using ComponentFactory.Krypton.Toolkit;
 using MelvinixDataLib;
 using System.Drawing;
 using MelvinixCore.Classes;
-using melvinix._DataAccess;
-using MelvinixDataLib.Supplier;
 using MelvinixDataLib.Customers;
 using CalbeTro;
 using Microsoft.VisualBasic;
@@ -74,7 +72,6 @@ namespace CalbeTro
         //Next Number
         bool IsNonStock = false;
         List<CustomerCommDoc> documentList = new List<CustomerCommDoc>();
-        private System.ComponentModel.IContainer components = null;
 
         public frmImport()
         {

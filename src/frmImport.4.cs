@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using melvinix;
 using MelvinixDataLib;
-using AC.StdControls;
-using AC.StdControls.Toolkit.Common;
 using ComponentFactory.Krypton.Toolkit;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.VisualBasic;
@@ -325,8 +323,8 @@ namespace CalbeTro
                     cmbCustPaymentTypes.Items.Add(value);
                 }
                 // The customer list is refetched on each visit to this tab.
-                CustList = new List<Customers.CustListWithNames>();
-                CustList = Customers.GetCustListWithNames();
+                CustList = new List<MelvinixDataLib.Customers.CustListWithNames>();
+                CustList = CustomerList.GetCustListWithNames();
                 bsCustList.DataSource = CustList;
 
 

@@ -8,7 +8,6 @@ using System.ComponentModel;
 
 using MelvinixDataLib;
 using MelvinixDataLib.Customers;
-using MelvinixDataLib.Inventory;
 
 
 namespace CalbeTro

@@ -1,12 +1,10 @@
 using ComponentFactory.Krypton.Toolkit;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using MelvinixDataLib;
 using System;
@@ -19,7 +17,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using MelvinixCore.Classes;
 using System.Diagnostics;
-using DataUpdate;
 
 namespace CalbeTro
 {

@@ -3,8 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using MelvinixDataAccess;
-using MelvinixDataLibrary;
 using System.IO;
 using Microsoft.VisualBasic;
 using CalbeTro.dsMainTableAdapters;
@@ -13,18 +11,11 @@ using ComponentFactory.Krypton.Toolkit;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
-using FormStyles;
 using DevExpress.XtraWaitForm;
-using MelvinixTools;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
-using MelvinixBusinessLogic;
-using DevExpress.CodeParser;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPivotGrid;
 using DevExpress.XtraTab;
-using System.Linq.Dynamic;
 using CalbeTro;
 using CalbeTro.dsUpdateDataTableAdapters;
 
@@ -44,120 +35,6 @@ namespace CalbeTro
         public int PoolField = 0;
 
         #region Load Form
-        public frmImport()
-        {
-            InitializeComponent();
-        }
-
-        private void frmImport_Load(object sender, EventArgs e)
-        {
-            this.WindowState = FormWindowState.Maximized;
-            this.lblTimeRemaining.Text = "";
-            DbContext.SetExtensionWindows(xtraTabControl3);
-            DbContext.SetExtensionWindows(xtraTabControl4);
-            this.Cursor = Cursors.WaitCursor;
-
-            dtpDebtorsDate.EditValue = DateTime.Now.Date;
-            dtpDebtorsDate.Properties.CloseUpKey = new KeyShortcut(Keys.Enter);
-
-            dteFromWHB.EditValue = DateTime.Now.Date;
-            dteFromWHB.Properties.CloseUpKey = new KeyShortcut(Keys.Enter);
-            dteFromCostAdj.EditValue = DateTime.Now.Date;
-            dteFromCostAdj.Properties.CloseUpKey = new KeyShortcut(Keys.Enter);
-            dteCosting.EditValue = DateTime.Now.Date;
-            dteCosting.Properties.CloseUpKey = new KeyShortcut(Keys.Enter);
-            using (var fdb = DbContext.Create())
-            {
-
-                var prm = fdb.Entities.Parameters.FirstOrDefault();
-
-                lblCountProcess.Text = string.Format("{0:n0} / {1:n0}", 0, 0);
-
-
-                if (prm.PriceIncl == false)
-                {
-                    gvInvLines.Columns["colTotal"].VisibleIndex = 4;
-                    gvInvLines.Columns["colDiscounted_Total"].VisibleIndex = 5;
-                }
-
-                foreach (RepositoryItem c in gridControl3.RepositoryItems)
-                {
-                    if (c is RepositoryItemButtonEdit)
-                    {
-                        ((RepositoryItemButtonEdit)c).Buttons["ViewInventory"].Appearance.BackColor = Color.DodgerBlue;
-                        break;
-                    }
-                }
-                foreach (RepositoryItem d in gcPaymentNotInJournal.RepositoryItems)
-                {
-                    if (d is RepositoryItemButtonEdit)
-                    {
-                        ((RepositoryItemButtonEdit)d).Buttons["ViewCustomer"].Appearance.BackColor = Color.DodgerBlue;
-                        ((RepositoryItemButtonEdit)d).Buttons["InvoiceInfo"].Appearance.BackColor = Color.DodgerBlue;
-                        break;
-                    }
-                }
-               
-
-                grpInvoiceSer.Visible = false;
-                grpInvoiceSer.Left = (Width / 2) - (grpInvoiceSer.Width / 2);
-
-                kryptonGroupBox11.Visible = false;
-                kryptonGroupBox11.Left = (Width / 2) - (kryptonGroupBox11.Width / 2);
-                lblUpdateSuppInfo.Visible = false;
-                btnUpdateSupp.Visible = true;
-
-              var iNotInSupJournal = fdb.Entities.GRVHeaders.Where(g => g.Posted || g.Batched).Where(
-                  designTable => !(from fdbb in fdb.Entities.SupplierJournals where fdbb.Ref1 == designTable.GRVNumber select new {GRVNumber = fdbb.Ref1}).Contains(new {designTable.GRVNumber}));
-
-              var iNotInAccP = fdb.Entities.GRVHeaders.Where(g => g.Posted || g.Batched).Where(
-                designTable => !(from fdbb in fdb.Entities.AccountsPayables where fdbb.GRVNumber == designTable.GRVNumber select new { GRVNumber = fdbb.GRVNumber }).Contains(new { designTable.GRVNumber }));
-
-                bsNotInAccP.DataSource = iNotInAccP;
-                bsNotInSupJournal.DataSource = iNotInSupJournal;
-                bsBranchDivision.DataSource = fdb.Entities.BranchDivisions;
-
-                bsInvNumbers.DataSource = fdb.Entities.DuplicateInvoiceJournalLists.OrderBy(a => a.MostRecent);
-
-                var invHeaders = fdb.Entities.vw_InvoiceHeaders.Select(a=>a);
-                if (DateTime.Today != dteFromWHB.DateTime.Date)
-                    invHeaders = fdb.Entities.vw_InvoiceHeaders.Where(a =>a.InvoiceDate > dteFromWHB.DateTime.Date );
-                bsInvoiceHeaders.DataSource = invHeaders.OrderByDescending(a=>a.InvoiceDate);
-
-                bsInvoiceLines.DataSource = fdb.Entities.vw_InvoiceLines;
-
-                var InvNotInJ = fdb.Entities.vw_InvoiceHeaders.Where(
-                    designTable => !(from fdbb in fdb.Entities.CustomerJournals where fdbb.InvoiceNo == designTable.InvoiceNumber select new { InvoiceNo = fdbb.InvoiceNo }).Contains(new { designTable.InvoiceNumber }));
-
-                bsInvoiceNotInJournal.DataSource = InvNotInJ.OrderByDescending(a => a.ClosedDate);
-
-
-                var payNotInJournal = fdb.Entities.vw_PaymentNotInJournals.Select(a => a);
-
-                if(DateTime.Today != dteFromWHB.DateTime.Date)
-                   payNotInJournal =  fdb.Entities.vw_PaymentNotInJournals.Where(a => a.DateTime > dteFromWHB.DateTime.Date);
-
-                bsPaymentErrors.DataSource = payNotInJournal;
-
-                var invNotInPayment = fdb.Entities.vw_InvoicesNotInPayments.Select(a => a);
-
-                if (DateTime.Today != dteFromWHB.DateTime.Date)
-                    invNotInPayment = fdb.Entities.vw_InvoicesNotInPayments.Where(a => a.ClosedDate > dteFromWHB.DateTime.Date);
-
-                bsInvoiceNotInPayment.DataSource = invNotInPayment;
-            }
-
-                
-           
-            loadsalesPeriod();
-            timer1.Enabled = true;
-            this.Cursor = Cursors.Default;
-
-        }
-
-    
-
-    
         void _ec_CatchException(object sender, DevExpress.XtraEditors.DXErrorProvider.ValidationExceptionArgs e)
         {
             if (e.ErrorInfo.Severity != ErrorType.Critical) return;
@@ -165,91 +42,6 @@ namespace CalbeTro
             throw (e.ErrorInfo.Exception);
         }
 
-
-        private void loadsalesPeriod()
-        {
-            var Parameter = DbContext.GetParameters();
-
-            DataRow Parameters = Parameter.Rows[0];
-            int FirstYearMonth = (int)Parameters["Sales_FirstPeriod_ThisYear"];
-            int FirstYearMonthLast = (int)Parameters["Sales_FirstPeriod_LastYear"];
-
-            FirstPeriodThis = new DateTime(FirstYearMonth / 100, FirstYearMonth % 100, 1);
-            FirstPeriodLast = new DateTime(FirstYearMonthLast / 100, FirstYearMonthLast % 100, 1);
-
-            int FirstYearPeriod = FirstPeriodThis.Year;
-            int FirstLastperiod = FirstPeriodLast.Year;
-            
-            int PeriodMonth = FirstPeriodThis.Month;
-            int PeriodYear = FirstYearPeriod;
-            int LastMonth = FirstPeriodLast.Month;
-            int LastYear = FirstLastperiod;
-            int OpenPeriodYear;
-            int OpenPeriodMonth;
-            DateTime StartDateTime;
-            DateTime StartDateTimeLast;
-            
-
-
-            using (var fdb = DbContext.Create())
-            {
-                var pOpenPeriod = fdb.Entities.Parameters.Where(a=>a.Id==1).FirstOrDefault();
-                OpenPeriodYear = pOpenPeriod.OpenPeriodYear;
-                OpenPeriodMonth = pOpenPeriod.OpenPeriodMonth;
-
-                for (int rec = 0; rec <= 12; rec++)
-                {
-                    if (PeriodYear == OpenPeriodYear && PeriodMonth == OpenPeriodMonth)
-                        break;
-
-                    PeriodMonth++;
-                    if (PeriodMonth > 12)
-                    {
-                        PeriodYear++;
-                        PeriodMonth = 1;
-                    }
-                }
-
-                for (int rec = 0; rec <= 12; rec++)
-                {
-                    if (LastYear == OpenPeriodYear && LastMonth == OpenPeriodMonth)
-                        break;
-                    LastMonth++;
-                    if (LastMonth > 12)
-                    {
-                        LastYear++;
-                        LastMonth = 1;
-                    }
-                }
-
-                //Get the starting date to start updating the xxxTY fields
-                var pStartDate = fdb.Entities.Periods.Where(a=>a.YearNumber == PeriodYear & a.MonthNumber == PeriodMonth).FirstOrDefault();               
-                StartDateTime = pStartDate.StartDate;
-
-                dteFromWHB.EditValue = StartDateTime.Date;
-                dteFromCostAdj.EditValue = StartDateTime.Date;
-
-                //Get the starting date to start updating the xxxLY fields
-                var pLastDate = fdb.Entities.Periods.Where(a => a.YearNumber == LastYear & a.MonthNumber == LastMonth).FirstOrDefault();
-                StartDateTimeLast = pLastDate.StartDate;
-
-
-                this.FromDate = StartDateTime;
-                this.ToDate = StartDateTimeLast;
-            }
-            
-            
-        }
-
-
-        #endregion
-
-        #region Buttons
-
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            this.Dispose();
-        }
 
         #endregion
 
@@ -261,61 +53,9 @@ namespace CalbeTro
         }
 
 
-        private void timer1_Tick(object sender, EventArgs e)
-        {
-            this.Text = string.Format("Import - {0:T}", DateTime.Now);
-        }
-
-
         #endregion
 
         #region Update Suppliers
-
-        private void btnUpdateSupp_Click(object sender, EventArgs e)
-        {
-
-            var Parameter = DbContext.GetParameters();
-            DataRow Parameters = Parameter.Rows[0];
-            Int32 UseFirstPeriod = (Int32)Parameters["Purchase_Day_Balance"];
-
-            this.taParameters.Fill(this.dsMain.taParameters);
-            DataRow paraRow = this.dsMain.taParameters.Rows[0];
-
-            int UseSupplierBalance = (Int32)paraRow["UpdateSupplierBalance"];
-
-            if (UseSupplierBalance == 0)
-            {
-                PoolField = 9;
-                BGWUpdateSuppliers.RunWorkerAsync();
-            }
-            else
-            {
-                this.taSupplierList.Fill(dsUpdateData.taSupplierList);
-
-
-                foreach (dsUpdateData.taSupplierListRow dr in dsUpdateData.taSupplierList.Rows)
-                {
-                    this.tarptIntSupplierAgeing.Fill(dsUpdateData.taIntSupplierAgeing, dr.SupplierNumber, (int)MelvinixDataAccess.Authentication.UserID);
-                    this.tarptSupplierAgeing.Fill(dsUpdateData.taSupplierAgeing, dr.SupplierNumber);
-
-                    if (this.tarptSupplierAgeing.Fill(dsUpdateData.taSupplierAgeing, dr.SupplierNumber) == 0)
-                        if (this.tarptSupplierAgeing.SP_INT_UpdateSupplierAgeing(dr.SupplierNumber, FirstPeriodThis.Date, FirstPeriodLast.Date) != 0)
-                            this.tarptSupplierAgeing.SP_INT_UpdateSupplierAgeing(dr.SupplierNumber, FirstPeriodThis.Date, FirstPeriodLast.Date);
-
-                    if (this.tarptIntSupplierAgeing.Fill(dsUpdateData.taIntSupplierAgeing, dr.SupplierNumber, (int)MelvinixDataAccess.Authentication.UserID) == 0)
-                        this.tarptIntSupplierAgeing.Insert(dr.SupplierNumber, 0, 0, 0, 0, 0, (int)MelvinixDataAccess.Authentication.UserID, FirstPeriodThis.Date, FirstPeriodLast.Date);
-
-                }
-                taSupplierReset.ExecuteReset();
-                this.taSupplierJournal.SP_INT_LossesByDateRng(UseFirstPeriod, FirstPeriodThis, FirstPeriodLast,(int)MelvinixDataAccess.Authentication.UserID);
-
-                BGWUpdateSuppliers.RunWorkerAsync();
-            }
-        }
-
-  
-
-
 
         private void pgbSupp_ValueChanged(object sender, EventArgs e)
         {
@@ -335,47 +75,6 @@ namespace CalbeTro
         #endregion
 
         #region Update Calculated Fields
-
-        private void btnUpdateWHqty_Click(object sender, EventArgs e)
-        {
-            this.pgbWHQty.Value = 0;
-            btnResetQty.Visible = false;
-            using (var fdb = DbContext.Create())
-            {
-                fdb.SP_INTResetPurchasesSales_ThisPeriod();
-
-                fdb.SP_INTResetPurchasesSales_ThisPeriod();
-                fdb.SP_INTResetPurchasesSales_LastPeriod();
-
-                fdb.SP_INT_PurchasesByDateRng(true, null, null);
-
-                fdb.SP_INT_PurchasesByDateRng(false, FirstPeriodThis, FirstPeriodLast);
-
-                fdb.SP_INT_SalesByDateRng(true, FirstPeriodThis, FirstPeriodLast);
-
-                fdb.SP_INTResetPurchasesSales_LastPeriod();
-                fdb.SP_INT_PurchasesByDateRng(false, FirstPeriodLast, FirstPeriodThis.Date.AddDays(-1));
-                fdb.SP_INT_SalesByDateRng(false, FirstPeriodLast, FirstPeriodThis.Date.AddDays(-1));
-
-            }
-            this.BGWWareHouseQty.RunWorkerAsync();
-        }
-
-        private void btnResetQty_Click(object sender, EventArgs e)
-        {
-            var result = MessageBox.Show(@"Do you really want to clear out the Quantity Fields", MelvinixDataAccess.Authentication.CompName, MessageBoxButtons.YesNo);
-            if (result == DialogResult.No)
-                return;
-            btnResetQty.Visible = false;
-
-            using (var fdb = DbContext.Create())
-            {
-                fdb.SP_INTResetPurchasesSales_ThisPeriod();
-                fdb.SP_INTResetPurchasesSales_LastPeriod();
-                fdb.SP_INTResetInventoryQty();
-            }
-            btnResetQty.Visible = true;
-        }
 
         private void pgbWHQty_ValueChanged(object sender, EventArgs e)
         {
@@ -397,59 +96,12 @@ namespace CalbeTro
 
         #region Reset Control
 
-        private void btnInsertDebtorsRecord_Click(object sender, EventArgs e)
-        {
-            using (var fdb = DbContext.Create())
-            {
-                var newRow = fdb.Entities.SplitDebtorsCreditTemps.CreateObject();
-                newRow.CustomerNumber = "";
-                newRow.FundID = "";
-                newRow.CustomerName = "";
-                newRow.TransType = "INV";
-                newRow.DateTime = dtpDebtorsDate.DateTime.Date;
-                newRow.Nett = 0;
-                newRow.Vat = 0;
-                newRow.Amount = 0;
-                newRow.CheckListNumber = "";
-                newRow.RECNo = "";
-                newRow.VATNumber = GetDebtorsVatNumber();
-                newRow.CreateInvoice = true;
-                newRow.CreateCreditNote = false;
-
-
-                fdb.Entities.SplitDebtorsCreditTemps.AddObject(newRow);
-                fdb.SaveChanges();
-            }
-        }
-
-        private void btnRemoveDebtorsRecord_Click(object sender, EventArgs e)
-        {
-            using (var fdb = DbContext.Create())
-            {
-                var selectedRows = getCaptureTransactionRecords();
-                if (selectedRows.Count == 0)
-                {
-                    MessageBox.Show("You haven't selected any rows", "Update", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-
-                foreach (var selectedRow in selectedRows)
-                {
-                    var row = fdb.Entities.SplitDebtorsCreditTemps.FirstOrDefault(c => c.SplitID == selectedRow.SplitID);
-                    fdb.Entities.SplitDebtorsCreditTemps.DeleteObject(row);
-                }
-
-                fdb.SaveChanges();
-            }
-            
-        }
-
         private static string SqlText(string value)
         {
             return value == null ? null : value.Replace("'", "''");
         }
 
-        private void btnProcessList_Click(object sender, EventArgs e)
+        private void btnPost_Click(object sender, EventArgs e)
         {
             
             var  selectedRows = getCaptureTransactionRecords();
@@ -463,13 +115,13 @@ namespace CalbeTro
             string rst = "";
             foreach (var row in selectedRows)
             {
-                using (var fdb = MelvinixDataAccess.DbContext.Create())
+                using (var fdb = new MainDbContext())
                 {
                     string customerNumber = row.CustomerNumber;
                     string fundID = row.FundID;
                     string customerName = row.CustomerName;
-                    DateTime transactionDate = row.DateTime.Date;
-                    decimal nett = row.Nett;
+                    DateTime transactionDate = row.TransactionDate.Date;
+                    decimal nett = (decimal)row.Total;
                     decimal vat = System.Math.Round(nett * (decimal)0.15,2);
                     decimal amount = nett + vat;
                     string vatNumber = "1234567890";
@@ -539,7 +191,7 @@ namespace CalbeTro
                                     newRow.VatCode = "S";
                                 else
                                     newRow.VatCode = "Z";
-                                newRow.RECNO = row.RECNo;
+                                newRow.RECNO = row.ReceiptNumber;
                                 newRow.TaxNumber = taxNumber;
                                 newRow.UpFront = false;
                                 newRow.DateTBG = transactionDate;
@@ -628,7 +280,7 @@ namespace CalbeTro
                                     newRow.VatCode = "S";
                                 else
                                     newRow.VatCode = "Z";
-                                newRow.RECNO = row.RECNo;
+                                newRow.RECNO = row.ReceiptNumber;
                                 newRow.TaxNumber = taxNumber;
                                 newRow.UpFront = false;
                                 newRow.DateTBG = transactionDate;
@@ -672,41 +324,6 @@ namespace CalbeTro
             SplashScreenManager.CloseForm();
         }
 
-        private void UpdatetProgress(String theMessage)
-        {
-            const String _Log = @"C:\MelvinixData\Logs\ImportXml.txt";
-
-            using (var fdb = DbContext.Create())
-            {
-                var row = fdb.Entities.Tasks.FirstOrDefault(r => r.TaskID == (int)MelvinixDataAccess.Authentication.TaskID);
-                if (row == null) return;
-
-                row.TaskStatus = theMessage;
-                row.TimeRunning = (DateTime.Now - StartTime).Seconds;
-                fdb.SP_UpdateTaskStatus((int)MelvinixDataAccess.Authentication.TaskID, theMessage,
-                    (DateTime.Now - StartTime).Seconds);
-                try
-                {
-                    StreamWriter LogFile;
-                    if (!System.IO.File.Exists(_Log))
-                        LogFile = System.IO.File.CreateText(_Log); // create a new log file
-                    else
-                        LogFile = System.IO.File.AppendText(_Log); // open an existing log file
-
-
-                    LogFile.AutoFlush = true;
-                    LogFile.WriteLine(DateTime.UtcNow.ToLongTimeString() + ": " + theMessage);
-                    LogFile.Close();
-                }
-                catch
-                {
-                    return;
-                }
-            }
-
-
-        }
-
         private void pgbSales_ValueChanged(object sender, EventArgs e)
         {
             double Elapsed = 100 * pgbSales.Value / pgbSales.Maximum;
@@ -719,15 +336,6 @@ namespace CalbeTro
             }
             else
                 this.lblTimeRemaining.Text = "";
-        }
-
-        #endregion
-
-        #region Inv Qty
-
-        private void btnUpdateInvQtyWH_Click(object sender, EventArgs e)
-        {
-            BGWUpdateInvQtyWH.RunWorkerAsync(cmbWareHouseList.SelectedValue);
         }
 
         #endregion
@@ -773,89 +381,7 @@ namespace CalbeTro
 
         }
 
-        private void UpdatetProcess(String theMessage)
-        {
-            const String _Log = @"C:\MelvinixData\Logs\ProcessXml.txt";
-
-            using (var fdb = DbContext.Create())
-            {
-                var row = fdb.Entities.Tasks.FirstOrDefault(r => r.TaskID == (int)MelvinixDataAccess.Authentication.TaskID);
-                if (row == null) return;
-
-                row.TaskStatus = theMessage;
-                row.TimeRunning = (DateTime.Now - StartTime).Seconds;
-                fdb.SP_UpdateTaskStatus((int)MelvinixDataAccess.Authentication.TaskID, theMessage,
-                    (DateTime.Now - StartTime).Seconds);
-                try
-                {
-                    StreamWriter LogFile;
-                    if (!System.IO.File.Exists(_Log))
-                        LogFile = System.IO.File.CreateText(_Log); // create a new log file
-                    else
-                        LogFile = System.IO.File.AppendText(_Log); // open an existing log file
-
-
-                    LogFile.AutoFlush = true;
-                    LogFile.WriteLine(DateTime.UtcNow.ToLongTimeString() + ": " + theMessage);
-                    LogFile.Close();
-                }
-                catch
-                {
-                    return;
-                }
-            }
-        }
-
-
         #endregion
-
-        private void btnUpdateInvSupplier_Click(object sender, EventArgs e)
-        {
-            using (var fdb = DbContext.Create())
-            {
-                this.PoolField = 11;
-                SplashScreenManager.ShowForm(typeof(DevExpress.XtraSplashScreen.WaitForm1));
-                fdb.SP_INT_UpdateSuppliers();
-                SplashScreenManager.CloseForm();
-                MessageBox.Show("Complete", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
-        private void btnUpdateSalesTY_Click(object sender, EventArgs e)
-        {
-            this.taParameters.Fill(this.dsMain.taParameters);
-            var paraRow = this.dsMain.taParameters.Rows[0];
-
-            int useCustomerBalance = (int)paraRow["UpdateCustomerBalance"];
-            // redirect to a process that updates the age analysis fields
-            if (useCustomerBalance == 0)
-            {
-                this.PoolField = 6;
-                BGWLoadCustomers.RunWorkerAsync();
-            }
-            else
-            {
-                this.PoolField = 6;
-                this.taCustomerList.Fill(this.dsUpdateData.taCustomerList, (int)MelvinixDataAccess.Authentication.UserID);
-
-                foreach (var dr in dsUpdateData.taCustomerList)
-                {
-                    this.tarptCustomerAgeing.Fill(dsUpdateData.taCustomerAgeing, dr.CustomerNumber);
-
-                    if ((this.tarptCustomerAgeing.Fill(dsUpdateData.taCustomerAgeing, dr.CustomerNumber) == 0))
-                        if ((this.tarptCustomerAgeing.SP_INT_UpdateCustomerAgeing(
-                            dr.CustomerNumber,
-                            FirstPeriodThis.Date,
-                            FirstPeriodLast.Date) != 0))
-                            this.tarptCustomerAgeing.SP_INT_UpdateCustomerAgeing(
-                                dr.CustomerNumber,
-                                FirstPeriodThis.Date,
-                                FirstPeriodLast.Date);
-                }
-
-                this.BGWLoadCustomers.RunWorkerAsync();
-            }
-        }
 
         private void pgbSales_Click(object sender, EventArgs e)
         {
@@ -874,36 +400,5 @@ namespace CalbeTro
 
         }
 
-        private void btnUpdateCreditsAll_Click(object sender, EventArgs e)
-        {
-            SplashScreenManager.ShowForm(typeof (DevExpress.XtraSplashScreen.WaitForm1));
-            using (var fdb = DbContext.Create())
-            {
-                fdb.SP_INT_UpdateCreditsByDateRng(FromDate, ToDate);
-            }
-
-            this.BGWLoadCustomers.RunWorkerAsync();
-            this.lblUpdateCustInfo.Visible = false;
-            this.btnUpdateSalesTY.Visible = true;
-            SplashScreenManager.CloseForm();
-        }
-
-        private void btnSetup_Click(object sender, EventArgs e)
-        {
-            SplashScreenManager.ShowForm(typeof (DevExpress.XtraSplashScreen.WaitForm1));
-
-            using (var fdb = DbContext.Create())
-            {
-                fdb.SP_SetupTransactionBlockers();
-                fdb.SP_SetupReceiptAnal();
-                fdb.SP_UpdateReceipt2InTransactionBlockers();
-                fdb.SP_NonStockRemoveFromUpdate();
-                fdb.SP_RemoveUnwantedItemsFromInvoices();
-                fdb.SP_DeleteFromHistoryZeroRecords();
-            }
-            SplashScreenManager.CloseForm();
-        }
-
-       
     }
 }
