@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Installs what is missing (apt), starts MariaDB and the SQL Server stand-in (stubs/SqlServer) on
-# loopback. Idempotent; run as root. With --fresh the database is dropped and reloaded from
-# db/schema.sql, db/schema-*.sql and db/seed.sql (those that exist).
+# loopback. Idempotent; run as root. With --fresh (and on first start) the database is (re)created
+# and loaded from db/schema.sql and db/seed.sql.
 set -euo pipefail
 
 ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
@@ -50,11 +50,13 @@ fi
 if [ $FRESH -eq 1 ]; then
     sql -e "DROP DATABASE IF EXISTS $DB_NAME"
 fi
+# A database created now (first start) is loaded like a fresh one.
+[ "$(sql -N -e "SELECT COUNT(*) FROM information_schema.schemata WHERE schema_name = LOWER('$DB_NAME')")" = "1" ] || FRESH=1
 sql -e "CREATE DATABASE IF NOT EXISTS $DB_NAME CHARACTER SET utf8mb4;
   CREATE USER IF NOT EXISTS 'tds'@'127.0.0.1' IDENTIFIED BY 'tds';
   GRANT ALL ON $DB_NAME.* TO 'tds'@'127.0.0.1';"
 if [ $FRESH -eq 1 ]; then
-    for f in "$ROOT"/db/schema.sql "$ROOT"/db/schema-*.sql "$ROOT"/db/seed.sql; do
+    for f in "$ROOT"/db/schema.sql "$ROOT"/db/seed.sql; do
         if [ -f "$f" ]; then
             sql "$DB_NAME" <"$f" || { echo "services: loading $f failed" >&2; exit 1; }
         fi
