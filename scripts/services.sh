@@ -50,8 +50,8 @@ fi
 if [ $FRESH -eq 1 ]; then
     sql -e "DROP DATABASE IF EXISTS $DB_NAME"
 fi
-# A database created now (first start) is loaded like a fresh one.
-[ "$(sql -N -e "SELECT COUNT(*) FROM information_schema.schemata WHERE schema_name = LOWER('$DB_NAME')")" = "1" ] || FRESH=1
+# A database with no tables yet (first start) is loaded like a fresh one.
+[ "$(sql -N -e "SELECT COUNT(*) FROM information_schema.tables WHERE table_schema = LOWER('$DB_NAME')")" != "0" ] || FRESH=1
 sql -e "CREATE DATABASE IF NOT EXISTS $DB_NAME CHARACTER SET utf8mb4;
   CREATE USER IF NOT EXISTS 'tds'@'127.0.0.1' IDENTIFIED BY 'tds';
   GRANT ALL ON $DB_NAME.* TO 'tds'@'127.0.0.1';"
