@@ -40,7 +40,7 @@ namespace CalbeTro.Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form open in Application.OpenForms)
+                foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
                 {
                     if (open.Modal)
                     {
