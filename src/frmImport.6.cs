@@ -208,7 +208,7 @@ namespace CalbeTro
 
         private void WBEProcessValue(double PBValue)
         {
-            pgbProcessList.EditValue = PBValue;
+            progressBarControl2.EditValue = PBValue;
         }
 
         private void CounterProcess(String Counted)
@@ -365,7 +365,7 @@ namespace CalbeTro
 
         private void bgwProcessList_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            pgbProcessList.Text = e.ProgressPercentage.ToString() + " %";
+            progressBarControl2.Text = e.ProgressPercentage.ToString() + " %";
         }
 
         /// <summary>
@@ -413,8 +413,8 @@ namespace CalbeTro
                 {
                     progressPanel1.Visible = true;
                     // The bar counts records, from 0 to the number of selected rows.
-                    pgbProcessList.Properties.Maximum = WBEProcessList.Count();
-                    pgbProcessList.EditValue = 0;
+                    progressBarControl2.Properties.Maximum = WBEProcessList.Count();
+                    progressBarControl2.EditValue = 0;
                     btnProcessList.Enabled = false;
                     bgwProcessList.RunWorkerAsync(WBEProcessList.Count());
                 }
@@ -715,17 +715,64 @@ namespace CalbeTro
             MelvinixCore.clsFormView.ViewInventory(PartNumber);
         }
 
+        /// <summary>
+        /// Sets the cost of every invoice and credit-note line listed for the focused item to the
+        /// cost in seCostAdj, and with "Adjust Inventory Cost" ticked the item's last received cost
+        /// too. The lines are then listed again.
+        /// </summary>
         private void btnAdjustInvCost_Click(object sender, EventArgs e)
         {
-
+            if (gvCostAdjust.FocusedRowHandle < 0)
+            {
+                return;
+            }
+            DialogResult dr;
+            dr = KryptonMessageBox.Show("Continue to adjust the cost of the listed transactions?", "Adjust Cost", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            if (dr == DialogResult.Yes)
+            {
+                String item = gvCostAdjust.GetRowCellValue(gvCostAdjust.FocusedRowHandle, "ItemCode").ToString();
+                decimal Cost = Convert.ToDecimal(seCostAdj.EditValue);
+                using (var FDB = new MelvinixDataContext())
+                {
+                    foreach (DataUpdate.ItemCostAdjust line in bsItemCostAdjust.List)
+                    {
+                        if (line.DocType == "INV")
+                        {
+                            FDB.ExecuteCommand("UPDATE InvoiceLine SET CostPrice = {0} WHERE ILineID = {1}", Cost, line.LineID);
+                        }
+                        else
+                        {
+                            FDB.ExecuteCommand("UPDATE CreditNoteLine SET CostPrice = {0} WHERE CNLineID = {1}", Cost, line.LineID);
+                        }
+                    }
+                    if (chkAdjustInventoryCost.Checked)
+                    {
+                        FDB.ExecuteCommand("UPDATE Inventory SET LastReceivedCost = {0} WHERE PartNumber = {1}", Cost, item);
+                        gvCostAdjust.SetRowCellValue(gvCostAdjust.FocusedRowHandle, "LastReceivedCost", (double)Cost);
+                    }
+                }
+                GetItemTransactions(item);
+            }
         }
         #endregion
 
         #region Manage GCD Box
 
+        /// <summary>
+        /// Invoice numbers whose header inclusive differs from the total of their lines. Like the
+        /// duplicates list, this fills bsInvNumbers, which the other invoice-number lists share.
+        /// </summary>
         private void simpleButton4_Click(object sender, EventArgs e)
         {
+            CustomersDataContext dbc = new CustomersDataContext();
+            List<DataUpdate.InvNumbers> Records = new List<DataUpdate.InvNumbers>();
 
+            Records = (from x in dbc.InvoiceErrors
+                       where x.HIncl != x.LTot
+                       group x by x.InvoiceNumber into g
+                       orderby g.Key
+                       select new DataUpdate.InvNumbers { InvNumber = g.Key }).ToList();
+            bsInvNumbers.DataSource = Records;
         }
         #endregion
 

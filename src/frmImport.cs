@@ -319,6 +319,7 @@ namespace CalbeTro
 
                         }
                 }
+                SetRowNewValues(bsCaptureTransaction.IndexOf(row));
             }
 
             SplashScreenManager.CloseForm();

@@ -852,6 +852,14 @@ namespace DevExpress.XtraEditors
 
     public class SpinEdit : NumericUpDown
     {
+        public SpinEdit()
+        {
+            // No limits unless set, and the decimals a cost needs.
+            Minimum = decimal.MinValue;
+            Maximum = decimal.MaxValue;
+            DecimalPlaces = 2;
+        }
+
         public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
 
         public object EditValue

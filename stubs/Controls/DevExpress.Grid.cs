@@ -830,6 +830,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void SourceListChanged(object sender, ListChangedEventArgs e)
         {
+            // A list replaced by a shorter one keeps the focus inside it (Mono's DataGridView
+            // would otherwise move to a row that is gone).
+            if (e.ListChangedType == ListChangedType.Reset && source.Count > 0 && source.Position >= source.Count)
+            {
+                source.Position = source.Count - 1;
+            }
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted)
             {
                 selectedRows.Clear();
