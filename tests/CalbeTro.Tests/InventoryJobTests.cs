@@ -39,10 +39,20 @@ namespace CalbeTro.Tests
 
         private static void RunWorkerJob(string button, string worker)
         {
-            using (frmImport form = FormHarness.Open())
+            using (frmImport form = OpenInventoryTab(0))
             {
                 RunWorkerJob(form, button, worker);
             }
+        }
+
+        /// <summary>Opens the form on the Inventory tab's General (0) or Costing (1) page.</summary>
+        private static frmImport OpenInventoryTab(int page)
+        {
+            frmImport form = FormHarness.Open();
+            form.Get<KryptonTabControl>("tabInv").SelectedIndex = 1;
+            form.Get<DevExpress.XtraTab.XtraTabControl>("xtraTabControl2").SelectedIndex = page;
+            Application.DoEvents();
+            return form;
         }
 
         [Fact]
@@ -51,9 +61,8 @@ namespace CalbeTro.Tests
             Db.Clear("WareHouse", "InventoryWarehouse");
             Db.Exec("INSERT INTO WareHouse (WarehouseShortName) VALUES ('WH1'), ('WH2')");
             Db.Exec("INSERT INTO InventoryWarehouse (PartNumber, WareHouse, QtySell01, ValBuy13, OnHandQty) VALUES ('P1', 'WH1', 5, 6, 7), ('P1', 'WH2', 5, 6, 7)");
-            using (frmImport form = FormHarness.Open())
+            using (frmImport form = OpenInventoryTab(0))
             {
-                form.Get<KryptonTabControl>("tabInv").SelectedIndex = 1;
                 form.Get<KryptonCheckBox>("chkAllWH").Checked = false;
                 form.Get<KryptonComboBox>("cmbWareHouseList").SelectedIndex = 1;
 
@@ -135,7 +144,7 @@ namespace CalbeTro.Tests
             Db.Clear("Inventory");
             Db.Exec("UPDATE Parameters SET VATPercentage = '14'");
             Db.Exec("INSERT INTO Inventory (PartNumber, UnitPrice) VALUES ('P1', 114.99), ('P2', 57)");
-            using (frmImport form = FormHarness.Open())
+            using (frmImport form = OpenInventoryTab(0))
             {
                 form.Get<KryptonButton>("btnUpdateVAT").PerformClick();
                 Assert.Equal(new[] { 116.0, 57.5 }, new[] { Num("Inventory", "PartNumber = 'P1'", "UnitPrice"), Num("Inventory", "PartNumber = 'P2'", "UnitPrice") });
@@ -152,7 +161,7 @@ namespace CalbeTro.Tests
             Db.Clear("Inventory", "InventoryWarehouse");
             Db.Exec("INSERT INTO Inventory (PartNumber) VALUES ('P1'), ('P2')");
             Db.Exec("INSERT INTO InventoryWarehouse (PartNumber, WareHouse) VALUES ('P1', 'WH1')");
-            using (frmImport form = FormHarness.Open())
+            using (frmImport form = OpenInventoryTab(0))
             {
                 form.Get<KryptonButton>("btnDeleteItemsNotInWarehouse").PerformClick();
             }
@@ -185,7 +194,7 @@ namespace CalbeTro.Tests
             Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, InvoiceDate, ClosedDate) VALUES ('I1', @p0, @p0), ('I2', @p1, @p1)",
                 new DateTime(2026, 2, 1), new DateTime(2026, 3, 10));
             Db.Exec("INSERT INTO InvoiceLine (InvoiceNumber, PartNumber, CostPrice, LastReceivedCost) VALUES ('I1', 'P1', 5, 7), ('I2', 'P1', 5, 7)");
-            using (frmImport form = FormHarness.Open())
+            using (frmImport form = OpenInventoryTab(1))
             {
                 form.Get<DateEdit>("dteCosting").EditValue = new DateTime(2026, 3, 1);
                 foreach (int option in new[] { 1, 0 })
