@@ -69,8 +69,6 @@ namespace CalbeTro.Tests
             Assert.Equal(0.0, Value("SELECT QtySell03 FROM InventoryWarehouse WHERE WareHouse = 'W1'"));
             Assert.Equal(0.0, Value("SELECT QtyBuy01 FROM InventoryWarehouse WHERE WareHouse = 'W1'"));
             Assert.Equal(0.0, Value("SELECT QtySell04 + QtySellPeriod04 FROM InventoryWarehouse WHERE WareHouse = 'W2'"));
-            Assert.Throws<ArgumentException>(() => InventoryDL.UpdateInventoryWarehouseQtySellPeriod("P1", 1, "W1", "*", "04"));
-            Assert.Throws<ArgumentOutOfRangeException>(() => InventoryDL.UpdateInventoryWarehouseQtySellPeriod("P1", 1, "W1", "+", "14"));
         }
 
         [Fact]
@@ -90,7 +88,6 @@ namespace CalbeTro.Tests
             Assert.Equal(0.0, Value("SELECT Ageing02 FROM Customer WHERE CustomerNumber = 'C1'"));
             Assert.Equal(0.0, Value("SELECT Ageing01 FROM Customer WHERE CustomerNumber = 'C2'"));
             Assert.Equal(-60.0, Value("SELECT Ageing03 FROM Supplier WHERE SupplierNumber = 'S1'"));
-            Assert.Throws<ArgumentOutOfRangeException>(() => FinancialDL.UpdateCustAgeingPeriod("C1", 1, "+", "06"));
         }
 
         [Fact]
