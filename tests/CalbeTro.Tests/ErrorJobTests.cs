@@ -18,28 +18,6 @@ namespace CalbeTro.Tests
     {
         private static readonly DateTime Day = new DateTime(2024, 3, 5);
 
-        private static frmImport OpenOn(int tab, string subTabs = null, string page = null)
-        {
-            frmImport form = FormHarness.Open();
-            form.Get<KryptonTabControl>("tabInv").SelectedIndex = tab;
-            if (subTabs != null)
-            {
-                form.Get<XtraTabControl>(subTabs).SelectedTabPage = form.Get<XtraTabPage>(page);
-            }
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Press(frmImport form, string button)
-        {
-            FormHarness.Answering(DialogResult.Yes, () => form.Get<Button>(button).PerformClick());
-        }
-
-        private static object[] Column(GridView view, string field)
-        {
-            return Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, field)).ToArray();
-        }
-
         /// <summary>The bound rows a Krypton grid shows (without its new-row line).</summary>
         private static string[] Keys<T>(frmImport form, string grid, Func<T, string> key)
         {
@@ -53,12 +31,12 @@ namespace CalbeTro.Tests
             Db.Exec("INSERT INTO CCVHeader (CCVNumber, PONumber, CCVDate, SupplierNumber, SupplierName, Amount) VALUES"
                 + " ('CCV1', 'PO1', @p0, 'S1', 'Supplier One', 115), ('CCV2', 'PO2', @p0, 'S1', 'Supplier One', 80)", Day);
             Db.Exec("INSERT INTO AccountsPayable (SupplierNumber, PONumber, Inclusive, OtherDebit) VALUES ('S1', 'PO1', 115, 0), ('S1', 'PO2', 100, 0)");
-            using (frmImport form = OpenOn(2))
+            using (frmImport form = FormHarness.OpenOn(2))
             {
-                Press(form, "btnCCV");
+                form.Press("btnCCV");
                 Assert.Equal(new[] { "CCV1", "CCV2" }, Keys<CCVACCPayableErrorAmount>(form, "kryptonDataGridView1", x => x.CCVNumber));
 
-                Press(form, "btnUpdateCCVErrors");
+                form.Press("btnUpdateCCVErrors");
 
                 Assert.Equal(115m, (decimal)Db.Scalar("SELECT OtherDebit FROM AccountsPayable WHERE PONumber = 'PO1'"));
                 Assert.Equal(0m, (decimal)Db.Scalar("SELECT OtherDebit FROM AccountsPayable WHERE PONumber = 'PO2'"));
@@ -74,14 +52,14 @@ namespace CalbeTro.Tests
                 Day.AddDays(-7), Day);
             Db.Exec("INSERT INTO AccountsPayable (SupplierNumber, GRVNumber) VALUES ('S2', 'G2')");
             Db.Exec("INSERT INTO SupplierJournal (SupplierNumber, Ref1) VALUES ('S1', 'G1')");
-            using (frmImport form = OpenOn(3))
+            using (frmImport form = FormHarness.OpenOn(3))
             {
-                Press(form, "btnGRVACCJ");
+                form.Press("btnGRVACCJ");
                 Assert.Equal(new[] { "G1" }, Keys<GRVNotINACCP>(form, "kryptonDataGridView2", x => x.GRVNumber));
                 Assert.Equal(new[] { "G2" }, Keys<GRVNOTinSupJournal>(form, "kryptonDataGridView3", x => x.GRVNumber));
 
-                Press(form, "btnUpdateGRVNotInACC");
-                Press(form, "btnUpdateGRVNotInSJ");
+                form.Press("btnUpdateGRVNotInACC");
+                form.Press("btnUpdateGRVNotInSJ");
 
                 Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM AccountsPayable")));
                 Assert.Equal("S1|PO1|SINV1|1000.0000|150.0000|1150.0000|1150.0000|0",
@@ -103,12 +81,12 @@ namespace CalbeTro.Tests
             Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, CustomerNumber, InvoiceDate, ClosedDate, Inclusive, TransactionClosed) VALUES"
                 + " ('I1', 'C1', @p0, @p0, 230, 1), ('I2', 'C2', @p0, @p0, 50, 1), ('I3', 'C3', @p0, NULL, 10, 0)", Day);
             Db.Exec("INSERT INTO Journal (CustomerNumber, TransactionType, DocumentNumber, InvoiceNo, Amount) VALUES ('C2', 'Invoice', 'I2', 'I2', 50)");
-            using (frmImport form = OpenOn(4, "xtraTabControl1", "xtraTabPage1"))
+            using (frmImport form = FormHarness.OpenOn(4, "xtraTabControl1", "xtraTabPage1"))
             {
-                Press(form, "btnInvNotinJournals");
-                Assert.Equal(new object[] { "I1" }, Column(form.Get<GridView>("gridView1"), "InvoiceNumber"));
+                form.Press("btnInvNotinJournals");
+                Assert.Equal(new object[] { "I1" }, FormHarness.Column(form.Get<GridView>("gridView1"), "InvoiceNumber"));
 
-                Press(form, "btnUpdateInvNotInJ");
+                form.Press("btnUpdateInvNotInJ");
 
                 Assert.Equal("C1|Invoice|I1|230.0000",
                     Db.Scalar("SELECT CONCAT_WS('|', CustomerNumber, TransactionType, DocumentNumber, Amount) FROM Journal WHERE InvoiceNo = 'I1'"));
@@ -132,13 +110,13 @@ namespace CalbeTro.Tests
         public void InvoicesNotInPaymentsGetAPaymentForEachTickedRow()
         {
             SeedInvoicesNotInPayments(("I1", "Cash"), ("I2", "EFT"));
-            using (frmImport form = OpenOn(4, "xtraTabControl1", "xtraTabPage1"))
+            using (frmImport form = FormHarness.OpenOn(4, "xtraTabControl1", "xtraTabPage1"))
             {
-                Press(form, "btnGetInvNotInPayments");
+                form.Press("btnGetInvNotInPayments");
                 GridView view = form.Get<GridView>("gvINIP");
-                Assert.Equal(new object[] { "I1", "I2" }, Column(view, "InvNo"));
-                Assert.Equal(new object[] { true, false }, Column(view, "Cash"));
-                Assert.Equal(new object[] { false, true }, Column(view, "EFT"));
+                Assert.Equal(new object[] { "I1", "I2" }, FormHarness.Column(view, "InvNo"));
+                Assert.Equal(new object[] { true, false }, FormHarness.Column(view, "Cash"));
+                Assert.Equal(new object[] { false, true }, FormHarness.Column(view, "EFT"));
 
                 view.ClickCell(1, view.Columns["InvNo"]);
                 Form shown = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmView");
@@ -146,7 +124,7 @@ namespace CalbeTro.Tests
                 shown.Close();
 
                 view.SelectRow(0);
-                Press(form, "btnUpdateInvNotInPayments");
+                form.Press("btnUpdateInvNotInPayments");
 
                 Assert.Equal("I1|C1|Alpha Traders|SAM|115|115|0|REC1001|Cash|1|1|NA",
                     Db.Scalar("SELECT CONCAT_WS('|', InvoiceNumber, CustomerNumber, CustomerName, [User], AmountDue, Cash, BankTransfer, Receipt_Number, Payment_Type, TillNo, CashDrawer, Branch) FROM Payment"));
@@ -158,9 +136,9 @@ namespace CalbeTro.Tests
         public void InvoicePaymentTakesCashBeforeCardBeforeEftAndAnUnflaggedRowOnlyUsesItsReceipt()
         {
             SeedInvoicesNotInPayments(("I1", "Cash"), ("I2", "Credit Card"), ("I3", "EFT"), ("I4", "Account"));
-            using (frmImport form = OpenOn(4, "xtraTabControl1", "xtraTabPage1"))
+            using (frmImport form = FormHarness.OpenOn(4, "xtraTabControl1", "xtraTabPage1"))
             {
-                Press(form, "btnGetInvNotInPayments");
+                form.Press("btnGetInvNotInPayments");
                 GridView view = form.Get<GridView>("gvINIP");
                 view.SetRowCellValue(0, "CCard", true);
                 view.SetRowCellValue(0, "EFT", true);
@@ -169,7 +147,7 @@ namespace CalbeTro.Tests
                 {
                     view.SelectRow(h);
                 }
-                Press(form, "btnUpdateInvNotInPayments");
+                form.Press("btnUpdateInvNotInPayments");
 
                 Assert.Equal("I1|REC1001|115|0|0,I2|REC1002|0|115|0,I3|REC1003|0|0|115",
                     Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS('|', InvoiceNumber, Receipt_Number, Cash, CreditCard, BankTransfer) ORDER BY InvoiceNumber) FROM Payment"));
@@ -194,11 +172,11 @@ namespace CalbeTro.Tests
         public void PaymentsNotInJournalsArePostedForTheTickedRowsAndTheirViewsOpen()
         {
             SeedPayments();
-            using (frmImport form = OpenOn(4, "xtraTabControl1", "xtraTabPage2"))
+            using (frmImport form = FormHarness.OpenOn(4, "xtraTabControl1", "xtraTabPage2"))
             {
-                Press(form, "btnPayments");
+                form.Press("btnPayments");
                 GridView view = form.Get<GridView>("gvPaymentNotInJournal");
-                Assert.Equal(new object[] { "R1", "R2", "R3" }, Column(view, "Receipt_Number"));
+                Assert.Equal(new object[] { "R1", "R2", "R3" }, FormHarness.Column(view, "Receipt_Number"));
 
                 view.ClickCell(0, view.Columns["InvoiceNumber"]);
                 view.ClickCell(1, view.Columns["CustomerName"]);
@@ -210,7 +188,7 @@ namespace CalbeTro.Tests
 
                 view.SelectRow(0);
                 view.SelectRow(2);
-                Press(form, "btnUpdatePaymentsNotInJournals");
+                form.Press("btnUpdatePaymentsNotInJournals");
 
                 Assert.Equal("C1|Payment|R1|I1|-115.0000,C1|Payment|R4|I4|-70.0000,C3|Payment|R3|I3|-60.0000",
                     Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS('|', CustomerNumber, TransactionType, DocumentNumber, InvoiceNo, Amount) ORDER BY CustomerNumber, DocumentNumber) FROM Journal"));
@@ -222,15 +200,15 @@ namespace CalbeTro.Tests
         public void RefundsNotInJournalsArePostedAsRefunds()
         {
             SeedPayments();
-            using (frmImport form = OpenOn(4, "xtraTabControl1", "xtraTabPage2"))
+            using (frmImport form = FormHarness.OpenOn(4, "xtraTabControl1", "xtraTabPage2"))
             {
                 form.Get<RadioGroup>("rgPaymentsRefunds").SelectedIndex = 1;
-                Press(form, "btnPayments");
+                form.Press("btnPayments");
                 GridView view = form.Get<GridView>("gvPaymentNotInJournal");
-                Assert.Equal(new object[] { "R5" }, Column(view, "Receipt_Number"));
+                Assert.Equal(new object[] { "R5" }, FormHarness.Column(view, "Receipt_Number"));
 
                 view.SelectRow(0);
-                Press(form, "btnUpdatePaymentsNotInJournals");
+                form.Press("btnUpdatePaymentsNotInJournals");
 
                 Assert.Equal("C1|Refund|I1|25.0000", Db.Scalar("SELECT CONCAT_WS('|', CustomerNumber, TransactionType, InvoiceNo, Amount) FROM Journal WHERE DocumentNumber = 'R5'"));
             }
@@ -244,26 +222,26 @@ namespace CalbeTro.Tests
                 + " ('D1', 'C1', @p0), ('D2', 'C2', @p0), ('D1', 'C3', @p0), ('U1', 'C4', @p0), ('D2', 'C5', @p0)", Day);
             Db.Exec("INSERT INTO InvoiceLine (InvoiceNumber, PartNumber, Discounted_Total) VALUES ('D1', 'P1', 10), ('D2', 'P2', 20), ('D1', 'P3', 30)");
             Db.Exec("INSERT INTO Payment (InvoiceNumber, PaymentDate, Receipt_Number) VALUES ('D2', @p0, 'R2'), ('D1', @p0, 'R1')", Day);
-            using (frmImport form = OpenOn(5, "xtraTabControl4", "xtraTabPage7"))
+            using (frmImport form = FormHarness.OpenOn(5, "xtraTabControl4", "xtraTabPage7"))
             {
-                Press(form, "btnGetDupInvNumbers");
+                form.Press("btnGetDupInvNumbers");
                 GridView numbers = form.Get<GridView>("gvDuplicates");
-                Assert.Equal(new object[] { "D2", "D1" }, Column(numbers, "InvNumber"));
+                Assert.Equal(new object[] { "D2", "D1" }, FormHarness.Column(numbers, "InvNumber"));
 
                 GridView headers = form.Get<GridView>("gvInvHeaders");
                 GridView lines = form.Get<GridView>("gvInvLines");
                 GridView payments = form.Get<GridView>("gridView3");
                 numbers.FocusedRowHandle = 1;
-                Assert.Equal(new object[] { "C1", "C3" }, Column(headers, "CustomerNumber"));
+                Assert.Equal(new object[] { "C1", "C3" }, FormHarness.Column(headers, "CustomerNumber"));
                 headers.FocusedRowHandle = 1;
-                Assert.Equal(new object[] { "P1", "P3" }, Column(lines, "PartNumber"));
-                Assert.Equal(new object[] { "R1" }, Column(payments, "Receipt_Number"));
+                Assert.Equal(new object[] { "P1", "P3" }, FormHarness.Column(lines, "PartNumber"));
+                Assert.Equal(new object[] { "R1" }, FormHarness.Column(payments, "Receipt_Number"));
 
                 numbers.ClickCell(0, numbers.Columns["InvNumber"]);
-                Assert.Equal(new object[] { "C2", "C5" }, Column(headers, "CustomerNumber"));
+                Assert.Equal(new object[] { "C2", "C5" }, FormHarness.Column(headers, "CustomerNumber"));
                 headers.ClickCell(0, headers.Columns["CustomerNumber"]);
-                Assert.Equal(new object[] { "P2" }, Column(lines, "PartNumber"));
-                Assert.Equal(new object[] { "R2" }, Column(payments, "Receipt_Number"));
+                Assert.Equal(new object[] { "P2" }, FormHarness.Column(lines, "PartNumber"));
+                Assert.Equal(new object[] { "R2" }, FormHarness.Column(payments, "Receipt_Number"));
             }
         }
 
@@ -273,9 +251,9 @@ namespace CalbeTro.Tests
             Db.Clear("InvoiceLine", "INVLSerial");
             Db.Exec("INSERT INTO InvoiceLine (ILineID, InvoiceNumber, Serialnumber) VALUES (1, 'I1', NULL), (2, 'I1', 'OLD'), (3, 'I2', 'SN3')");
             Db.Exec("INSERT INTO INVLSerial (ILineID, Serialnumber) VALUES (1, ' SN1 '), (2, 'SN2'), (3, 'SN3')");
-            using (frmImport form = OpenOn(5, "xtraTabControl4", "xtraTabPage9"))
+            using (frmImport form = FormHarness.OpenOn(5, "xtraTabControl4", "xtraTabPage9"))
             {
-                Press(form, "btnDoNotUse");
+                form.Press("btnDoNotUse");
 
                 Assert.Equal("SN1,SN2,SN3", Db.Scalar("SELECT GROUP_CONCAT(Serialnumber ORDER BY ILineID) FROM InvoiceLine"));
             }

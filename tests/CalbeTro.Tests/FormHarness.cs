@@ -1,6 +1,10 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using AC.ExtendedRenderer.Navigator;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 
 namespace CalbeTro.Tests
 {
@@ -17,6 +21,31 @@ namespace CalbeTro.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>Opens the form on a tab of tabInv and, when named, a page of one of its sub-tabs.</summary>
+        public static frmImport OpenOn(int tab, string subTabs = null, string page = null)
+        {
+            frmImport form = Open();
+            form.Get<KryptonTabControl>("tabInv").SelectedIndex = tab;
+            if (subTabs != null)
+            {
+                form.Get<XtraTabControl>(subTabs).SelectedTabPage = form.Get<XtraTabPage>(page);
+            }
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Presses a button of the form, answering Yes to the dialogs it opens.</summary>
+        public static void Press(this frmImport form, string button)
+        {
+            Answering(DialogResult.Yes, () => form.Get<Button>(button).PerformClick());
+        }
+
+        /// <summary>The values of one field down a grid view's rows.</summary>
+        public static object[] Column(GridView view, string field)
+        {
+            return Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, field)).ToArray();
         }
 
         /// <summary>A private field of the form (its controls, adapters, lists) by name.</summary>

@@ -19,28 +19,6 @@ namespace CalbeTro.Tests
     {
         private static readonly DateTime Day = new DateTime(2024, 3, 5);
 
-        private static frmImport OpenOn(int tab, string subTabs = null, string page = null)
-        {
-            frmImport form = FormHarness.Open();
-            form.Get<KryptonTabControl>("tabInv").SelectedIndex = tab;
-            if (subTabs != null)
-            {
-                form.Get<XtraTabControl>(subTabs).SelectedTabPage = form.Get<XtraTabPage>(page);
-            }
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Press(frmImport form, string button)
-        {
-            FormHarness.Answering(DialogResult.Yes, () => form.Get<Button>(button).PerformClick());
-        }
-
-        private static object[] Column(GridView view, string field)
-        {
-            return Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, field)).ToArray();
-        }
-
         private static string Rows(string sql)
         {
             return Convert.ToString(Db.Scalar(sql));
@@ -57,14 +35,14 @@ namespace CalbeTro.Tests
                 + " ('INV100', 'P1', 115, 0, 115, 15), ('INV100', 'P2', 50, 4, 46, 6), ('INV100', 'P3', 23, 0, 23, 3), ('INV7', 'P1', 10, 0, 10, 1)");
             Db.Exec("INSERT INTO Journal (JournalKey, CustomerNumber, JournalDate, TransactionType, DocumentNumber, InvoiceNo, Amount) VALUES"
                 + " (1, 'C1', @p0, 'Invoice', 'INV100', 'INV100', 115), (2, 'C1', @p0, 'Invoice', 'INV100', 'INV100', 69), (3, 'C1', @p0, 'Invoice', 'INV7', 'INV7', 10)", Day);
-            using (frmImport form = OpenOn(5, "xtraTabControl4", "xtraTabPage8"))
+            using (frmImport form = FormHarness.OpenOn(5, "xtraTabControl4", "xtraTabPage8"))
             {
-                Press(form, "btn2in1");
-                Assert.Equal(new object[] { "INV100" }, Column(form.Get<GridView>("gv2in1"), "InvNumber"));
+                form.Press("btn2in1");
+                Assert.Equal(new object[] { "INV100" }, FormHarness.Column(form.Get<GridView>("gv2in1"), "InvNumber"));
                 GridView detail = form.Get<GridView>("gv2in1TransactionDetail");
                 GridView lines = form.Get<GridView>("gv2in1InvoiceLines");
-                Assert.Equal(new object[] { 1, 2 }, Column(detail, "JournalKey"));
-                Assert.Equal(new object[] { "P1", "P2", "P3" }, Column(lines, "PartNumber"));
+                Assert.Equal(new object[] { 1, 2 }, FormHarness.Column(detail, "JournalKey"));
+                Assert.Equal(new object[] { "P1", "P2", "P3" }, FormHarness.Column(lines, "PartNumber"));
 
                 detail.ClickCell(0, form.Get<GridColumn>("colInvoiceNumber5"));
                 detail.ClickCell(0, form.Get<GridColumn>("colClient"));
@@ -79,22 +57,22 @@ namespace CalbeTro.Tests
                 detail.SelectRow(1);
                 form.Get<TextEdit>("txtNewInvoiceNumber").Text = "INV101";
                 form.Get<ComboBoxEdit>("cmbTransType").EditValue = "Cash";
-                Press(form, "btn2in1CreateNew");
+                form.Press("btn2in1CreateNew");
 
                 Assert.Equal("C1|Cash|73.0000|4.0000|60.0000|9.0000|69.0000", Rows("SELECT CONCAT_WS('|', CustomerNumber, PaymentType, SubTotal, Discount, Exclusive, VAT, Inclusive) FROM InvoiceHeader WHERE InvoiceNumber = 'INV101'"));
                 Assert.Equal("P2,P3", Rows("SELECT GROUP_CONCAT(PartNumber ORDER BY ILineID) FROM InvoiceLine WHERE InvoiceNumber = 'INV101'"));
                 Assert.Equal("P1", Rows("SELECT GROUP_CONCAT(PartNumber ORDER BY ILineID) FROM InvoiceLine WHERE InvoiceNumber = 'INV100'"));
                 Assert.Equal("INV101|INV101", Rows("SELECT CONCAT_WS('|', InvoiceNo, DocumentNumber) FROM Journal WHERE JournalKey = 2"));
-                Assert.Equal(new object[] { 1 }, Column(detail, "JournalKey"));
-                Assert.Equal(new object[] { "P1" }, Column(lines, "PartNumber"));
+                Assert.Equal(new object[] { 1 }, FormHarness.Column(detail, "JournalKey"));
+                Assert.Equal(new object[] { "P1" }, FormHarness.Column(lines, "PartNumber"));
 
                 lines.SelectRow(0);
                 detail.SelectRow(0);
-                Press(form, "btn2in1UpdateInvoiceTotals");
+                form.Press("btn2in1UpdateInvoiceTotals");
                 Assert.Equal("115.0000|Alpha Traders", Rows("SELECT CONCAT_WS('|', Inclusive, TRIM(CustomerName)) FROM InvoiceHeader WHERE InvoiceNumber = 'INV100'"));
 
-                Press(form, "btn2in1");
-                Assert.Empty(Column(form.Get<GridView>("gv2in1"), "InvNumber"));
+                form.Press("btn2in1");
+                Assert.Empty(FormHarness.Column(form.Get<GridView>("gv2in1"), "InvNumber"));
             }
         }
 
@@ -105,11 +83,11 @@ namespace CalbeTro.Tests
             Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, InvoiceDate, Inclusive) VALUES ('I1', @p0, 100), ('I2', @p0, 100), ('I3', @p0, 50)", Day);
             Db.Exec("INSERT INTO InvoiceLine (InvoiceNumber, Discounted_Total) VALUES ('I1', 60), ('I1', 40), ('I2', 90), ('I3', 50)");
             Db.Exec("INSERT INTO Journal (TransactionType, InvoiceNo, Amount) VALUES ('Invoice', 'I2', 100), ('Invoice', 'I3', 25), ('Invoice', 'I3', 25)");
-            using (frmImport form = OpenOn(5, "xtraTabControl4", "xtraTabPage11"))
+            using (frmImport form = FormHarness.OpenOn(5, "xtraTabControl4", "xtraTabPage11"))
             {
-                Press(form, "simpleButton4");
+                form.Press("simpleButton4");
 
-                Assert.Equal(new object[] { "I2" }, Column(form.Get<GridView>("gridView4"), "InvNumber"));
+                Assert.Equal(new object[] { "I2" }, FormHarness.Column(form.Get<GridView>("gridView4"), "InvNumber"));
             }
         }
 
@@ -128,7 +106,7 @@ namespace CalbeTro.Tests
         private static void Capture(frmImport form, DataUpdate.PaymentType type, double cash)
         {
             GridView gv = form.Get<GridView>("gvDebtorTransactions");
-            Press(form, "btnInsertDebtorsRecord");
+            form.Press("btnInsertDebtorsRecord");
             gv.FocusedColumn = form.Get<GridColumn>("colCustomerName3");
             gv.CloseUpEditor("Alpha Traders");
             gv.FocusedColumn = form.Get<GridColumn>("colPaymentType1");
@@ -140,14 +118,14 @@ namespace CalbeTro.Tests
         public void DebtorCapture_InsertsNumberedRowsTotalsTheTenders_AndPostsAnInvoice()
         {
             SeedPosting();
-            using (frmImport form = OpenOn(6))
+            using (frmImport form = FormHarness.OpenOn(6))
             {
                 GridView gv = form.Get<GridView>("gvDebtorTransactions");
                 form.Get<TextEdit>("txtDefaultReceiptNumber").Text = "R100";
                 form.Get<TextEdit>("txtDefaultInvoiceNumber").Text = "INV900";
                 form.Get<DateEdit>("dtpDebtorsDate").EditValue = Day;
-                Press(form, "btnInsertDebtorsRecord");
-                Press(form, "btnRemoveDebtorsRecord");
+                form.Press("btnInsertDebtorsRecord");
+                form.Press("btnRemoveDebtorsRecord");
                 Assert.Equal(0, gv.RowCount);
 
                 Capture(form, DataUpdate.PaymentType.AccountInvoice, 60);
@@ -156,7 +134,7 @@ namespace CalbeTro.Tests
                     new[] { "ReceiptNumber", "CustomerNumber", "PaymentType", "Total", "CreateInvoice", "CreateCreditNote" }.Select(f => gv.GetRowCellValue(0, f)));
                 Assert.Equal("R102|INV902", form.Get<TextEdit>("txtDefaultReceiptNumber").Text + "|" + form.Get<TextEdit>("txtDefaultInvoiceNumber").Text);
 
-                Press(form, "btnPost");
+                form.Press("btnPost");
 
                 Assert.Equal(true, gv.GetRowCellValue(0, "Posted"));
                 Assert.Equal("C1|Alpha Traders|04/01|INV500|Invoice|115.0000|15.0000|100.0000|R101|3|7|5000.0000|2024-03-05",
@@ -171,13 +149,13 @@ namespace CalbeTro.Tests
         public void Post_CreditNoteRowPostsACreditNote_AccountPaymentPostsNoDocument()
         {
             SeedPosting();
-            using (frmImport form = OpenOn(6))
+            using (frmImport form = FormHarness.OpenOn(6))
             {
                 GridView gv = form.Get<GridView>("gvDebtorTransactions");
                 form.Get<TextEdit>("txtDefaultReceiptNumber").Text = "R1";
                 form.Get<TextEdit>("txtDefaultInvoiceNumber").Text = "INV1";
                 Capture(form, DataUpdate.PaymentType.AccountCreditNote, 20);
-                Press(form, "btnPost");
+                form.Press("btnPost");
 
                 Assert.Equal("CRN40|Credit Note|-23.0000|-3.0000|-20.0000", Rows("SELECT CONCAT_WS('|', DocumentNumber, TransactionType, Amount, VAT, Exclusive) FROM Journal"));
                 Assert.Equal("CN CD1,CN CD2,CN CD3", Rows("SELECT GROUP_CONCAT(CONCAT_WS(' ', TransType, ItemCode) ORDER BY ID) FROM Item"));
@@ -185,9 +163,9 @@ namespace CalbeTro.Tests
 
                 Capture(form, DataUpdate.PaymentType.AccPayment, 50);
                 Assert.Equal(new object[] { false, false, "Acc" }, new[] { "CreateInvoice", "CreateCreditNote", "DocumentNumber" }.Select(f => gv.GetRowCellValue(1, f)));
-                Press(form, "btnPost");
+                form.Press("btnPost");
 
-                Assert.Equal(new object[] { true, true }, Column(gv, "Posted"));
+                Assert.Equal(new object[] { true, true }, FormHarness.Column(gv, "Posted"));
                 Assert.Equal("1|3|1", Rows("SELECT CONCAT_WS('|', (SELECT COUNT(*) FROM Journal), (SELECT COUNT(*) FROM Item), (SELECT COUNT(*) FROM Debtor))"));
             }
         }
@@ -201,26 +179,26 @@ namespace CalbeTro.Tests
             Db.Exec("INSERT INTO InvoiceLine (ILineID, InvoiceNumber, PartNumber, Quantity, CostPrice) VALUES (1, 'I1', 'C', 2, 5), (2, 'I0', 'C', 1, 5), (3, 'I1', 'A', 1, 1)");
             Db.Exec("INSERT INTO CreditNoteHeader (CreditNoteNumber, CreditNoteDate) VALUES ('CN1', @p0)", Day);
             Db.Exec("INSERT INTO CreditNoteLine (CreditNoteNumber, PartNumber, Quantity, CostPrice) VALUES ('CN1', 'C', 1, 5)");
-            using (frmImport form = OpenOn(8))
+            using (frmImport form = FormHarness.OpenOn(8))
             {
                 FormHarness.WaitFor(() => !form.Get<BackgroundWorker>("bgwLoadGTB").IsBusy && form.Get<ComboBoxEdit>("cmbBrands").Properties.Items.Count > 0);
                 form.Get<DateEdit>("dteFromCostAdj").EditValue = Day;
-                Press(form, "btnGetCostItems");
+                form.Press("btnGetCostItems");
                 FormHarness.WaitFor(() => !form.Get<BackgroundWorker>("bgwGetCostItems").IsBusy);
                 GridView items = form.Get<GridView>("gvCostAdjust");
                 items.FocusedRowHandle = 1;
                 form.Get<SpinEdit>("seCostAdj").EditValue = 7.5m;
-                Press(form, "btnAdjustInvCost");
+                form.Press("btnAdjustInvCost");
 
                 Assert.Equal("7.5000,5.0000,1.0000", Rows("SELECT GROUP_CONCAT(CostPrice ORDER BY ILineID) FROM InvoiceLine"));
                 Assert.Equal("7.5000", Rows("SELECT CostPrice FROM CreditNoteLine"));
-                Assert.Equal(new object[] { 15m, 7.5m }, Column(form.Get<GridView>("gridView2"), "TotalCost"));
+                Assert.Equal(new object[] { 15m, 7.5m }, FormHarness.Column(form.Get<GridView>("gridView2"), "TotalCost"));
                 Assert.Equal(7.5, items.GetRowCellValue(1, "LastReceivedCost"));
 
                 items.FocusedRowHandle = 0;
                 form.Get<CheckEdit>("chkAdjustInventoryCost").Checked = false;
                 form.Get<SpinEdit>("seCostAdj").EditValue = 3m;
-                Press(form, "btnAdjustInvCost");
+                form.Press("btnAdjustInvCost");
 
                 Assert.Equal("3.0000", Rows("SELECT CostPrice FROM InvoiceLine WHERE ILineID = 3"));
                 Assert.Equal("2|7.5", Rows("SELECT GROUP_CONCAT(LastReceivedCost ORDER BY PartNumber SEPARATOR '|') FROM Inventory"));

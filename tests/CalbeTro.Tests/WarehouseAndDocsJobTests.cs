@@ -18,24 +18,6 @@ namespace CalbeTro.Tests
     {
         private static readonly DateTime Day = new DateTime(2024, 3, 5);
 
-        private static frmImport OpenOn(int tab)
-        {
-            frmImport form = FormHarness.Open();
-            form.Get<KryptonTabControl>("tabInv").SelectedIndex = tab;
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Press(frmImport form, string button)
-        {
-            FormHarness.Answering(DialogResult.Yes, () => form.Get<Button>(button).PerformClick());
-        }
-
-        private static object[] Column(GridView view, string field)
-        {
-            return Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, field)).ToArray();
-        }
-
         private static double OnHand(string part, string warehouse)
         {
             return Convert.ToDouble(Db.Scalar("SELECT OnHandQty FROM InventoryWarehouse WHERE PartNumber = @p0 AND WareHouse = @p1", part, warehouse));
@@ -60,13 +42,13 @@ namespace CalbeTro.Tests
         {
             form.Get<RadioGroup>("radioGroup1").SelectedIndex = type;
             form.Get<DateEdit>("dteFromWHB").EditValue = Day;
-            Press(form, "btnGetOrdersGRV");
+            form.Press("btnGetOrdersGRV");
             GridView gv = form.Get<GridView>("gvWHB");
             for (int h = 0; h < gv.RowCount; h++)
             {
                 gv.SelectRow(h);
             }
-            Press(form, "btnProcessList");
+            form.Press("btnProcessList");
             FormHarness.WaitFor(() => !form.Get<BackgroundWorker>("bgwProcessList").IsBusy && form.Get<SimpleButton>("btnProcessList").Enabled);
         }
 
@@ -76,13 +58,13 @@ namespace CalbeTro.Tests
             SeedStock();
             Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, InvoiceDate, Warehouse) VALUES ('I1', @p0, 'WH1'), ('I0', @p1, 'WH1')", Day, Day.AddDays(-1));
             Db.Exec("INSERT INTO InvoiceLine (InvoiceNumber, PartNumber, Quantity, Warehouse) VALUES ('I1', 'P1', 3, 'WH2'), ('I1', 'NS', 2, 'WH2'), ('I1', 'P1', 1, 'WH1'), ('I0', 'P1', 4, 'WH2')");
-            using (frmImport form = OpenOn(7))
+            using (frmImport form = FormHarness.OpenOn(7))
             {
                 form.Get<RadioGroup>("radioGroup1").SelectedIndex = 0;
                 form.Get<DateEdit>("dteFromWHB").EditValue = Day;
-                Press(form, "btnGetOrdersGRV");
+                form.Press("btnGetOrdersGRV");
                 GridView gv = form.Get<GridView>("gvWHB");
-                Assert.Equal(new object[] { "P1", "NS" }, Column(gv, "Itemcode"));
+                Assert.Equal(new object[] { "P1", "NS" }, FormHarness.Column(gv, "Itemcode"));
 
                 gv.ClickCell(0, form.Get<DevExpress.XtraGrid.Columns.GridColumn>("colItemcode"));
                 Form view = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmView");
@@ -91,7 +73,7 @@ namespace CalbeTro.Tests
 
                 gv.SelectRow(0);
                 gv.SelectRow(1);
-                Press(form, "btnProcessList");
+                form.Press("btnProcessList");
                 Assert.True(form.Get<DevExpress.XtraWaitForm.ProgressPanel>("progressPanel1").Visible);
                 FormHarness.WaitFor(() => !form.Get<BackgroundWorker>("bgwProcessList").IsBusy && form.Get<SimpleButton>("btnProcessList").Enabled);
 
@@ -117,7 +99,7 @@ namespace CalbeTro.Tests
             Db.Exec("INSERT INTO InventoryWarehouse (PartNumber, WareHouse, OnHandQty) VALUES ('P1', 'WH1', 1)");
             Db.Exec("INSERT INTO GRVHeader (GRVNumber, DeliveryDate, Warehouse) VALUES ('G1', @p0, 'WH1'), ('G2', @p0, 'WH3')", Day);
             Db.Exec("INSERT INTO GRVLine (GRVNumber, PartNumber, Quantity, Warehouse) VALUES ('G1', 'P1', 4, 'WH2'), ('G2', 'P1', 2, 'WH2')");
-            using (frmImport form = OpenOn(7))
+            using (frmImport form = FormHarness.OpenOn(7))
             {
                 CheckedComboBoxEdit branches = form.Get<CheckedComboBoxEdit>("cmbBranch");
                 branches.Properties.Items[0].CheckState = CheckState.Checked;
@@ -137,7 +119,7 @@ namespace CalbeTro.Tests
             Db.Exec("INSERT INTO InventoryWarehouse (PartNumber, WareHouse, OnHandQty) VALUES ('P1', 'WH1', 1)");
             Db.Exec("INSERT INTO OrderHeader (OrderNumber, OrderDate, Warehouse) VALUES ('O1', @p0, 'WH1')", Day);
             Db.Exec("INSERT INTO OrderLine (OrderNumber, PartNumber, Quantity, Warehouse) VALUES ('O1', 'P1', 4, 'WH2'), ('O1', 'P1', 2, 'WH1')");
-            using (frmImport form = OpenOn(7))
+            using (frmImport form = FormHarness.OpenOn(7))
             {
                 GetAndProcessAll(form, 2);
 
@@ -155,14 +137,14 @@ namespace CalbeTro.Tests
 
         private static frmImport OpenCostTab()
         {
-            frmImport form = OpenOn(8);
+            frmImport form = FormHarness.OpenOn(8);
             FormHarness.WaitFor(() => !form.Get<BackgroundWorker>("bgwLoadGTB").IsBusy && form.Get<ComboBoxEdit>("cmbBrands").Properties.Items.Count > 0);
             return form;
         }
 
         private static void GetItems(frmImport form)
         {
-            Press(form, "btnGetCostItems");
+            form.Press("btnGetCostItems");
             FormHarness.WaitFor(() => !form.Get<BackgroundWorker>("bgwGetCostItems").IsBusy);
         }
 
@@ -185,10 +167,10 @@ namespace CalbeTro.Tests
                 form.Get<DateEdit>("dteFromCostAdj").EditValue = Day;
                 GetItems(form);
                 GridView items = form.Get<GridView>("gvCostAdjust");
-                Assert.Equal(new object[] { "A", "C" }, Column(items, "ItemCode"));
+                Assert.Equal(new object[] { "A", "C" }, FormHarness.Column(items, "ItemCode"));
 
                 items.FocusedRowHandle = 1;
-                Assert.Equal(new object[] { "I1", "CN1" }, Column(form.Get<GridView>("gridView2"), "DocNumber"));
+                Assert.Equal(new object[] { "I1", "CN1" }, FormHarness.Column(form.Get<GridView>("gridView2"), "DocNumber"));
 
                 items.ClickCell(1, form.Get<DevExpress.XtraGrid.Columns.GridColumn>("colItemCode1"));
                 Form view = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmView");
@@ -205,7 +187,7 @@ namespace CalbeTro.Tests
             {
                 form.Get<CheckEdit>("chkNonStockOnly").Checked = false;
                 GetItems(form);
-                Assert.Equal(new object[] { "A", "B", "C", "D" }, Column(form.Get<GridView>("gvCostAdjust"), "ItemCode"));
+                Assert.Equal(new object[] { "A", "B", "C", "D" }, FormHarness.Column(form.Get<GridView>("gvCostAdjust"), "ItemCode"));
             }
         }
 
@@ -221,15 +203,15 @@ namespace CalbeTro.Tests
         public void SuppAndCustDocs_MovesTheTickedDocumentsToTheSupplierDocs()
         {
             SeedDocs();
-            using (frmImport form = OpenOn(9))
+            using (frmImport form = FormHarness.OpenOn(9))
             {
                 form.Get<TextEdit>("txtCommDocsFilter").Text = "Inv";
-                Press(form, "btnLoadCommDocs");
+                form.Press("btnLoadCommDocs");
                 GridView gv = form.Get<GridView>("gvCommDocs");
-                Assert.Equal(new object[] { "Invoice 1", "Invoice 2" }, Column(gv, "DocName"));
+                Assert.Equal(new object[] { "Invoice 1", "Invoice 2" }, FormHarness.Column(gv, "DocName"));
 
                 gv.SelectRow(1);
-                Press(form, "btnMoveToSuppDocs");
+                form.Press("btnMoveToSuppDocs");
 
                 Assert.Equal("33333333-3333-3333-3333-333333333333|9|Invoice 2|pdf",
                     Db.Scalar("SELECT CONCAT_WS('|', DocID, CommID, DocName, DocType) FROM SupplierCommDocs"));
@@ -243,13 +225,13 @@ namespace CalbeTro.Tests
         public void SuppAndCustDocs_NothingTickedMovesNothing()
         {
             SeedDocs();
-            using (frmImport form = OpenOn(9))
+            using (frmImport form = FormHarness.OpenOn(9))
             {
                 form.Get<TextEdit>("txtCommDocsFilter").Text = "";
-                Press(form, "btnLoadCommDocs");
+                form.Press("btnLoadCommDocs");
                 Assert.Equal(3, form.Get<GridView>("gvCommDocs").RowCount);
 
-                Press(form, "btnMoveToSuppDocs");
+                form.Press("btnMoveToSuppDocs");
 
                 Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SupplierCommDocs")));
                 Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CustomerCommDocs")));
