@@ -864,13 +864,13 @@ WHERE h.TransactionClosed = 1
 -- "2 in 1": invoices whose inclusive differs from their lines' total or that carry more than one
 -- invoice journal, one row per journal.
 CREATE VIEW InvoiceError AS
-SELECT h.InvoiceNumber, h.Inclusive AS HIncl, l.LTot, h.Inclusive - l.LTot AS Err, h.CustomerNumber AS Client,
-       j.JournalDate, j.Amount, j.JournalKey
+SELECT h.InvoiceNumber, h.Inclusive AS HIncl, COALESCE(l.LTot, 0) AS LTot, h.Inclusive - COALESCE(l.LTot, 0) AS Err,
+       h.CustomerNumber AS Client, j.JournalDate, j.Amount, j.JournalKey
 FROM InvoiceHeader h
-JOIN (SELECT InvoiceNumber, SUM(Discounted_Total) AS LTot FROM InvoiceLine GROUP BY InvoiceNumber) l
+LEFT JOIN (SELECT InvoiceNumber, SUM(Discounted_Total) AS LTot FROM InvoiceLine GROUP BY InvoiceNumber) l
   ON l.InvoiceNumber = h.InvoiceNumber
 LEFT JOIN Journal j ON j.InvoiceNo = h.InvoiceNumber AND j.TransactionType = 'Invoice'
-WHERE h.Inclusive <> l.LTot
+WHERE h.Inclusive <> COALESCE(l.LTot, 0)
    OR (SELECT COUNT(*) FROM Journal k WHERE k.InvoiceNo = h.InvoiceNumber AND k.TransactionType = 'Invoice') > 1;
 
 -- Invoice lines whose serial number differs from the one captured for them in INVLSerial.

@@ -116,6 +116,7 @@ namespace CalbeTro
             {
                 tabInv.TabPages[i].BackColor = Color.Transparent;
             }
+            grpInvoiceSer.Visible = false;
             this.taParameters.Fill(this.dsMain.Parameters);
 
             foreach (DataRow DR in dsMain.Parameters.Rows)

@@ -366,10 +366,10 @@ namespace CalbeTro
                 int Count = 0;
                 int PercentComplete = 0;
                 // The sweep begins at the first period of last financial year. The start time is
-                // one second after midnight and the end time is 23:59:59, so each monthly window
-                // covers the whole month for the date-range fills.
+                // midnight and the end time is 23:59:59, so each monthly window covers the whole
+                // month for the date-range fills.
                 DateTime StartDate = FinancialDL.GetFirstFinancialPeriodLast();
-                StartDate = System.Convert.ToDateTime(StartDate.ToShortDateString() + " 00:00:01");
+                StartDate = System.Convert.ToDateTime(StartDate.ToShortDateString() + " 00:00:00");
                 DateTime EndDate = GetLastDayOfMonth(StartDate);
                 EndDate = System.Convert.ToDateTime(EndDate.ToShortDateString() + " 23:59:59");
 

@@ -579,7 +579,6 @@ namespace CalbeTro
         {
             Grp = cmbGroups.SelectedText;
             Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
             // An empty text is treated the same as "*".
             if (Tpe == "*" || Tpe == "")
             {
@@ -597,6 +596,8 @@ namespace CalbeTro
             {
                 ListBrandsByType(Tpe);
             }
+            // The brand is read after the reload, which may have reset it to "*".
+            Brn = cmbBrands.SelectedText;
         }
 
         private void cmbBrands_Closed(object sender, ClosedEventArgs e)

@@ -22,8 +22,9 @@ namespace CalbeTro
             CustomersDataContext dbc = new CustomersDataContext();
             List<DataUpdate.InvNumbers> Records = new List<DataUpdate.InvNumbers>();
 
-            Records = (from x in dbc.InvoiceErrors
-                       where x.JournalKey != null
+            Records = (from x in (from y in dbc.InvoiceErrors
+                                  where y.JournalKey != null
+                                  select new { y.InvoiceNumber, y.JournalKey }).Distinct()
                        group x by x.InvoiceNumber into g
                        where g.Count() > 1
                        orderby g.Key

@@ -88,10 +88,11 @@ namespace CalbeTro.Tests
             Db.Exec("UPDATE Parameters SET PerStartLast01 = @p0, Period = 2", new DateTime(2025, 3, 1));
             Db.Exec("INSERT INTO Inventory (PartNumber) VALUES ('P1')");
             Db.Exec("INSERT INTO InventoryWarehouse (PartNumber, WareHouse) VALUES ('P1', 'WH1'), ('P1', 'WH2')");
-            Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, InvoiceDate, TransactionClosed) VALUES ('I1', @p0, 1), ('I2', @p1, 1), ('I3', @p0, 0)",
-                new DateTime(2025, 4, 10), new DateTime(2026, 4, 5));
+            // I4 is dated at midnight on the first of June.
+            Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, InvoiceDate, TransactionClosed) VALUES ('I1', @p0, 1), ('I2', @p1, 1), ('I3', @p0, 0), ('I4', @p2, 1)",
+                new DateTime(2025, 4, 10), new DateTime(2026, 4, 5), new DateTime(2025, 6, 1));
             Db.Exec("INSERT INTO InvoiceLine (InvoiceNumber, PartNumber, Quantity, CostPrice, LastReceivedCost, Warehouse) VALUES"
-                + " ('I1', 'P1', 2, 10, 11, 'WH2'), ('I2', 'P1', 3, 10, 12, NULL), ('I3', 'P1', 50, 10, 10, 'WH2')");
+                + " ('I1', 'P1', 2, 10, 11, 'WH2'), ('I2', 'P1', 3, 10, 12, NULL), ('I3', 'P1', 50, 10, 10, 'WH2'), ('I4', 'P1', 6, 10, 10, 'WH2')");
             Db.Exec("INSERT INTO CreditNoteHeader (CreditNoteNumber, CreditNoteDate, TransactionClosed) VALUES ('C1', @p0, 1)", new DateTime(2026, 4, 6));
             Db.Exec("INSERT INTO CreditNoteLine (CreditNoteNumber, PartNumber, Quantity, CostPrice, LastReceivedCost, Warehouse) VALUES ('C1', 'P1', 1, 10, 12, 'WH1')");
             Db.Exec("INSERT INTO GRVHeader (GRVNumber, DeliveryDate, Posted, Batched) VALUES ('G1', @p0, 1, 0), ('G2', @p1, 0, 1)",
@@ -101,7 +102,8 @@ namespace CalbeTro.Tests
             RunWorkerJob("btnUpdateWHqty", "BGWWareHouseQty");
 
             string[] wh1 = { "ValCostIntern02", "QtySellPeriod02", "AmountSellPeriod02", "CostPeriod02" };
-            Assert.Equal(new[] { 20.0, 2 }, new[] { Num("InventoryWarehouse", "WareHouse = 'WH2'", "ValCost02"), Num("InventoryWarehouse", "WareHouse = 'WH2'", "QtySell02") });
+            Assert.Equal(new[] { 20.0, 2, 6 }, new[] { Num("InventoryWarehouse", "WareHouse = 'WH2'", "ValCost02"), Num("InventoryWarehouse", "WareHouse = 'WH2'", "QtySell02"),
+                Num("InventoryWarehouse", "WareHouse = 'WH2'", "QtySell04") });
             Assert.Equal(new[] { 20.0, 2, 20, 24 }, Array.ConvertAll(wh1, c => Num("InventoryWarehouse", "WareHouse = 'WH1'", c)));
             Assert.Equal(new[] { 40.0, 5, 36, 4 }, new[] { Num("InventoryWarehouse", "WareHouse = 'WH2'", "ValCostLast03"), Num("InventoryWarehouse", "WareHouse = 'WH2'", "QtyBuy03"),
                 Num("InventoryWarehouse", "WareHouse = 'WH2'", "ValBuy01"), Num("InventoryWarehouse", "WareHouse = 'WH2'", "QtyBuyPeriod01") });

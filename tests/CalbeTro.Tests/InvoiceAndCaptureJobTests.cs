@@ -29,12 +29,14 @@ namespace CalbeTro.Tests
         {
             Db.Clear("InvoiceHeader", "InvoiceLine", "Journal", "Customer");
             Db.Exec("INSERT INTO Customer (CustomerNumber, CustomerName) VALUES ('C1', 'Alpha Traders')");
+            // INV8's header was saved twice, with one journal: it is not a "2 in 1".
             Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, InvoiceDate, CustomerNumber, PaymentType, Inclusive) VALUES"
-                + " ('INV100', @p0, 'C1', 'Account', 184), ('INV7', @p0, 'C1', 'Account', 10)", Day);
+                + " ('INV100', @p0, 'C1', 'Account', 184), ('INV7', @p0, 'C1', 'Account', 10), ('INV8', @p0, 'C1', 'Account', 20), ('INV8', @p0, 'C1', 'Account', 20)", Day);
             Db.Exec("INSERT INTO InvoiceLine (InvoiceNumber, PartNumber, Total, Discount, Discounted_Total, TAX) VALUES"
-                + " ('INV100', 'P1', 115, 0, 115, 15), ('INV100', 'P2', 50, 4, 46, 6), ('INV100', 'P3', 23, 0, 23, 3), ('INV7', 'P1', 10, 0, 10, 1)");
+                + " ('INV100', 'P1', 115, 0, 115, 15), ('INV100', 'P2', 50, 4, 46, 6), ('INV100', 'P3', 23, 0, 23, 3), ('INV7', 'P1', 10, 0, 10, 1), ('INV8', 'P1', 10, 0, 10, 1)");
             Db.Exec("INSERT INTO Journal (JournalKey, CustomerNumber, JournalDate, TransactionType, DocumentNumber, InvoiceNo, Amount) VALUES"
-                + " (1, 'C1', @p0, 'Invoice', 'INV100', 'INV100', 115), (2, 'C1', @p0, 'Invoice', 'INV100', 'INV100', 69), (3, 'C1', @p0, 'Invoice', 'INV7', 'INV7', 10)", Day);
+                + " (1, 'C1', @p0, 'Invoice', 'INV100', 'INV100', 115), (2, 'C1', @p0, 'Invoice', 'INV100', 'INV100', 69), (3, 'C1', @p0, 'Invoice', 'INV7', 'INV7', 10),"
+                + " (4, 'C1', @p0, 'Invoice', 'INV8', 'INV8', 20)", Day);
             using (frmImport form = FormHarness.OpenOn(5, "xtraTabControl4", "xtraTabPage8"))
             {
                 form.Press("btn2in1");
@@ -80,14 +82,14 @@ namespace CalbeTro.Tests
         public void InvoiceAnalysis_ListsTheInvoicesWhoseHeaderDiffersFromTheirLines()
         {
             Db.Clear("InvoiceHeader", "InvoiceLine", "Journal");
-            Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, InvoiceDate, Inclusive) VALUES ('I1', @p0, 100), ('I2', @p0, 100), ('I3', @p0, 50)", Day);
+            Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, InvoiceDate, Inclusive) VALUES ('I1', @p0, 100), ('I2', @p0, 100), ('I3', @p0, 50), ('I4', @p0, 57.5)", Day);
             Db.Exec("INSERT INTO InvoiceLine (InvoiceNumber, Discounted_Total) VALUES ('I1', 60), ('I1', 40), ('I2', 90), ('I3', 50)");
             Db.Exec("INSERT INTO Journal (TransactionType, InvoiceNo, Amount) VALUES ('Invoice', 'I2', 100), ('Invoice', 'I3', 25), ('Invoice', 'I3', 25)");
             using (frmImport form = FormHarness.OpenOn(5, "xtraTabControl4", "xtraTabPage11"))
             {
                 form.Press("simpleButton4");
 
-                Assert.Equal(new object[] { "I2" }, FormHarness.Column(form.Get<GridView>("gridView4"), "InvNumber"));
+                Assert.Equal(new object[] { "I2", "I4" }, FormHarness.Column(form.Get<GridView>("gridView4"), "InvNumber"));
             }
         }
 

@@ -29,6 +29,8 @@ namespace CalbeTro.Tests
             {
                 Assert.Equal(new DateTime(2026, 3, 1), form.Get<DateTime>("FirstPeriodThis"));
                 Assert.Equal(new DateTime(2025, 3, 1), form.Get<DateTime>("FirstPeriodLast"));
+                Assert.False(form.Get<Control>("grpInvoiceSer").Visible);
+                Assert.True(form.Get<Control>("kryptonGroupBox11").Visible);
 
                 KryptonTabControl tabs = form.Get<KryptonTabControl>("tabInv");
                 tabs.SelectedIndex = 1;

@@ -132,7 +132,7 @@ namespace CalbeTro.Tests
         {
             Db.Clear("Inventory", "InvoiceHeader", "InvoiceLine", "CreditNoteHeader", "CreditNoteLine");
             Db.Exec("INSERT INTO Inventory (PartNumber, InventoryGroup, InventoryType, InventoryCategory, NonStock) VALUES"
-                + " ('A', 'G1', 'T1', 'B1', 1), ('B', 'G1', 'T2', 'B2', 0), ('C', 'G1', 'T1', 'B1', 1), ('D', 'G2', 'T3', 'B3', 1)");
+                + " ('A', 'G1', 'T1', 'B1', 1), ('B', 'G1', 'T2', 'B2', 0), ('C', 'G1', 'T1', 'B1', 1), ('D', 'G2', 'T3', 'B3', 1), ('E', 'G1', 'T1', 'B3', 1)");
         }
 
         private static frmImport OpenCostTab()
@@ -162,12 +162,21 @@ namespace CalbeTro.Tests
                 groups.SelectedIndex = 1;
                 groups.ClosePopup();
                 Assert.Equal(new object[] { "*", "T1", "T2" }, form.Get<ComboBoxEdit>("cmbTypes").Properties.Items.ToArray());
-                Assert.Equal(new object[] { "*", "B1", "B2" }, form.Get<ComboBoxEdit>("cmbBrands").Properties.Items.ToArray());
+                ComboBoxEdit brands = form.Get<ComboBoxEdit>("cmbBrands");
+                Assert.Equal(new object[] { "*", "B1", "B2", "B3" }, brands.Properties.Items.ToArray());
+
+                // A brand, then a type of it: the type reloads the brands, which shows "*" again.
+                brands.SelectedIndex = 1;
+                brands.ClosePopup();
+                ComboBoxEdit types = form.Get<ComboBoxEdit>("cmbTypes");
+                types.SelectedIndex = 1;
+                types.ClosePopup();
+                Assert.Equal("*", brands.SelectedText);
 
                 form.Get<DateEdit>("dteFromCostAdj").EditValue = Day;
                 GetItems(form);
                 GridView items = form.Get<GridView>("gvCostAdjust");
-                Assert.Equal(new object[] { "A", "C" }, FormHarness.Column(items, "ItemCode"));
+                Assert.Equal(new object[] { "A", "C", "E" }, FormHarness.Column(items, "ItemCode"));
 
                 items.FocusedRowHandle = 1;
                 Assert.Equal(new object[] { "I1", "CN1" }, FormHarness.Column(form.Get<GridView>("gridView2"), "DocNumber"));
@@ -187,7 +196,7 @@ namespace CalbeTro.Tests
             {
                 form.Get<CheckEdit>("chkNonStockOnly").Checked = false;
                 GetItems(form);
-                Assert.Equal(new object[] { "A", "B", "C", "D" }, FormHarness.Column(form.Get<GridView>("gvCostAdjust"), "ItemCode"));
+                Assert.Equal(new object[] { "A", "B", "C", "D", "E" }, FormHarness.Column(form.Get<GridView>("gvCostAdjust"), "ItemCode"));
             }
         }
 
