@@ -1,6 +1,9 @@
 namespace CalbeTro
 {
+	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
 
     /// <summary>
     /// The Name is the mapped database name; LINQ to SQL uses it only when creating or deleting the

@@ -1,6 +1,6 @@
 // What the debtor posting (frmImport.btnPost_Click) works with: its data context and entities, on
 // the same LINQ to SQL footing as CustomersDataContext, the numbering and ledger routines, and the
-// raw-SQL insert. FormAuthentication is a stand-in (for the program's sign-in scope).
+// raw-SQL insert.
 using System;
 using System.ComponentModel;
 using System.Data.Linq;
@@ -280,21 +280,6 @@ namespace CalbeTro
             {
                 result = ex.Message;
             }
-        }
-    }
-
-    /// <summary>
-    /// Stand-in for the program's sign-in scope around a posting. The program's own sign-in is
-    /// not rebuilt, so there is nothing to check or release.
-    /// </summary>
-    public class FormAuthentication : IDisposable
-    {
-        public FormAuthentication(bool integratedLogin)
-        {
-        }
-
-        public void Dispose()
-        {
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MelvinixDataLib;
+using System.Windows.Forms;
 using System.Linq.Expressions;
 
 namespace CalbeTro

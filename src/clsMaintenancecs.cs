@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using MelvinixDataLib;
+using System.Windows;
+using System.Windows.Forms;
 
 namespace CalbeTro
 {
