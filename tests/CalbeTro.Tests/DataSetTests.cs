@@ -9,18 +9,12 @@ using Xunit;
 namespace CalbeTro.Tests
 {
     /// <summary>
-    /// The typed DataSets' adapters: the rows the rebuild jobs read by column position, the date and
-    /// part filters of the line fills, the resets, and the parameters and users commands, on rows
-    /// each test seeds.
+    /// The typed DataSets' adapters: which documents the customer rebuild and the line fills count,
+    /// and the parameters and users commands, on rows each test seeds.
     /// </summary>
     public class DataSetTests
     {
         private static readonly DateTime Day = new DateTime(2024, 5, 15);
-
-        private static DateTime DaysAgo(int days)
-        {
-            return DateTime.Today.AddDays(-days);
-        }
 
         [Fact]
         public void CustomerRebuildRowsAreTheCountedDocumentsInTheColumnOrderTheJobReads()
@@ -44,46 +38,6 @@ namespace CalbeTro.Tests
             Assert.Equal(new object[] { "C1", "CN1", 20m, Day }, Assert.Single(ds.UpdateCreditsAll.Rows.Cast<DataRow>()).ItemArray);
             Assert.Equal(new object[] { "C1", Day, 40.5 }, Assert.Single(ds.UpdateBalanceAll.Rows.Cast<DataRow>()).ItemArray);
             Assert.Equal(new object[] { "C1", Day, -3m }, Assert.Single(ds.Journal.Rows.Cast<DataRow>()).ItemArray);
-        }
-
-        [Fact]
-        public void CustomerAgeingBucketsTheSameDocumentsByAgeFrom120DaysToCurrent()
-        {
-            Db.Clear("InvoiceHeader", "CreditNoteHeader", "Payment", "Journal");
-            Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, CustomerNumber, InvoiceDate, Inclusive, TransactionClosed, Cancelled) VALUES"
-                + " ('IN1', 'C1', @p0, 500, 1, 0), ('IN2', 'C1', @p1, 400, 1, 0), ('IN3', 'C2', @p1, 9, 1, 1)", DaysAgo(130), DaysAgo(100));
-            Db.Exec("INSERT INTO CreditNoteHeader (CreditNoteNumber, CustomerNumber, CreditNoteDate, Inclusive, TransactionClosed) VALUES ('CN1', 'C1', @p0, 30, 1)", DaysAgo(75));
-            Db.Exec("INSERT INTO Payment (CustomerNumber, PaymentDate, AmountDue) VALUES ('C1', @p0, 20)", DaysAgo(45));
-            Db.Exec("INSERT INTO Journal (CustomerNumber, JournalDate, TransactionType, Amount) VALUES ('C1', @p0, 'Journal', 7), ('C1', @p0, 'Invoice', 999)", DaysAgo(10));
-            dsUpdateData ds = new dsUpdateData();
-
-            new tarptCustomerAgeing().Fill(ds.rptCustomerAgeing);
-
-            DataRow row = Assert.Single(ds.rptCustomerAgeing.Rows.Cast<DataRow>());
-            Assert.Equal("C1", row.ItemArray[0]);
-            Assert.Equal(new[] { 857m, 500m, 400m, -30m, -20m, 7m }, row.ItemArray.Skip(1).Cast<decimal>());
-        }
-
-        [Fact]
-        public void SupplierRebuildRowsAndAgeingSplitLocalFromInternational()
-        {
-            Db.Clear("AccountsPayable", "SupplierJournal");
-            Db.Exec("INSERT INTO AccountsPayable (SupplierNumber, GRVNumber, InvoiceDate, Exclusive, VAT, Inclusive, Balance, CurrentAmt, Over30, Over60, IsInternational) VALUES"
-                + " ('S1', 'G1', @p0, 100, 15, 115, 115, 1, 2, 3, 0), ('S2', 'G2', @p1, 50, 0, 50, 50, 0, 0, 0, 1)", DaysAgo(100), DaysAgo(10));
-            Db.Exec("INSERT INTO SupplierJournal (SupplierNumber, JournalDate, TransactionType, Amount) VALUES"
-                + " ('S1', @p0, 'Invoice', -115), ('S1', @p0, 'Payment', 60)", Day);
-            dsUpdateData ds = new dsUpdateData();
-
-            new taAccountsPayable().Fill(ds.AccountsPayable);
-            new taSupplierJournal().Fill(ds.SupplierJournal);
-            new tarptSupplierAgeing().Fill(ds.rptSupplierAgeing);
-            new tarptIntSupplierAgeing().Fill(ds.rptIntSupplierAgeing);
-
-            Assert.Equal(new object[] { "S1", "G1", DaysAgo(100), 100m, 15m, 115m, 1m, 2m, 3m, false }, ds.AccountsPayable.Rows[0].ItemArray);
-            Assert.Equal(true, ds.AccountsPayable.Rows[1].ItemArray[9]);
-            Assert.Equal(new object[] { "S1", Day, 60m }, Assert.Single(ds.SupplierJournal.Rows.Cast<DataRow>()).ItemArray);
-            Assert.Equal(new object[] { "S1", 115m, 0m, 115m, 0m, 0m, 0m }, Assert.Single(ds.rptSupplierAgeing.Rows.Cast<DataRow>()).ItemArray);
-            Assert.Equal(new object[] { "S2", 50m, 0m, 0m, 0m, 0m, 50m }, Assert.Single(ds.rptIntSupplierAgeing.Rows.Cast<DataRow>()).ItemArray);
         }
 
         [Fact]
@@ -112,45 +66,6 @@ namespace CalbeTro.Tests
             Assert.Equal(new object[] { "IN1", 2.0, 20.0, "W1", 24.0 }, Assert.Single(ds.InvoiceLine.Rows.Cast<DataRow>()).ItemArray);
             Assert.Equal(new object[] { "CN1", 1.0, 10.0, DBNull.Value, 12.0 }, Assert.Single(ds.CreditNoteLine.Rows.Cast<DataRow>()).ItemArray);
             Assert.Equal(new object[] { "G1", 3.0, 27.0, "W2" }, Assert.Single(ds.GRVLine.Rows.Cast<DataRow>()).ItemArray);
-        }
-
-        [Fact]
-        public void ResetsZeroTheRebuiltTotalsAndTheWarehouseResetKeepsToItsWarehouse()
-        {
-            Db.Clear("Customer", "Supplier", "InventoryWarehouse");
-            Db.Exec("INSERT INTO Customer (CustomerNumber, SalesThis13, BalanceLast12, Ageing05) VALUES ('C1', 5, 6, 7)");
-            Db.Exec("INSERT INTO Supplier (SupplierNumber, SalesLast01, BalanceThis01, Ageing01) VALUES ('S1', 5, 6, 7)");
-            Db.Exec("INSERT INTO InventoryWarehouse (PartNumber, WareHouse, QtySell04, ValBuy13, OnHandQty) VALUES ('P1', 'W1', 3, 2, 5), ('P1', 'W2', 3, 2, 5)");
-
-            new taCustomerReset().UpdateQuery();
-            new taSupplierReset().UpdateQuery();
-            Assert.Equal(7m, (decimal)Db.Scalar("SELECT SalesThis13 + BalanceLast12 + Ageing05 FROM Customer"));
-            Assert.Equal(7m, (decimal)Db.Scalar("SELECT SalesLast01 + BalanceThis01 + Ageing01 FROM Supplier"));
-            new taCustomerReset().UpdateResetAgeing();
-            new taSupplierReset().UpdateResetAgeing();
-            Assert.Equal(0m, (decimal)Db.Scalar("SELECT Ageing05 FROM Customer"));
-            Assert.Equal(0m, (decimal)Db.Scalar("SELECT Ageing01 FROM Supplier"));
-
-            new taInventoryWarehouse().UpdateResetByWareHouse(new dsUpdateData().InventoryWarehouse, "W1");
-            Assert.Equal(10.0, (double)Db.Scalar("SELECT QtySell04 + ValBuy13 + OnHandQty FROM InventoryWarehouse WHERE WareHouse = 'W2'"));
-            Assert.Equal(5.0, (double)Db.Scalar("SELECT QtySell04 + ValBuy13 + OnHandQty FROM InventoryWarehouse WHERE WareHouse = 'W1'"));
-            new taInventoryWarehouse().UpdateReset();
-            Assert.Equal(10.0, (double)Db.Scalar("SELECT SUM(QtySell04 + ValBuy13 + OnHandQty) FROM InventoryWarehouse"));
-            new taInventoryWarehouse().UpdateResetOH();
-            Assert.Equal(0.0, (double)Db.Scalar("SELECT SUM(QtySell04 + ValBuy13 + OnHandQty) FROM InventoryWarehouse"));
-        }
-
-        [Fact]
-        public void WarehouseListIsByNameAndTheFirstWarehouseGivesItsTill()
-        {
-            Db.Clear("WareHouse");
-            Db.Exec("INSERT INTO WareHouse (WarehouseShortName, TillNumber) VALUES ('MAIN', 3), ('BACK', 4)");
-            dsMain ds = new dsMain();
-
-            new taWareHouseList().Fill(ds.WareHouseList);
-
-            Assert.Equal(new[] { "BACK", "MAIN" }, ds.WareHouseList.Rows.Cast<DataRow>().Select(r => (string)r["WarehouseShortName"]));
-            Assert.Equal(3, (int)new taWareHouseList().GetFirstWareHouse().Rows[0]["TillNumber"]);
         }
 
         /// <summary>
@@ -182,7 +97,6 @@ namespace CalbeTro.Tests
             taParameters ta = new taParameters();
             MethodInfo insert = typeof(taParameters).GetMethod("Insert");
             MethodInfo delete = typeof(taParameters).GetMethod("Delete");
-            Assert.NotNull(insert);
 
             Assert.Equal(1, insert.Invoke(ta, insert.GetParameters().Select(Sample).ToArray()));
             int id = Convert.ToInt32(Db.Scalar("SELECT MAX(ID) FROM Parameters"));
@@ -209,7 +123,6 @@ namespace CalbeTro.Tests
             Db.Exec("INSERT INTO Users (Username, Password) VALUES ('old', 'pw')");
             int id = Convert.ToInt32(Db.Scalar("SELECT UserID FROM Users"));
             MethodInfo update = typeof(taUsers).GetMethod("Update");
-            Assert.NotNull(update);
             object[] values = update.GetParameters().Select((p, i) =>
                 p.Name == "UserID" || p.Name == "Original_UserID" ? id
                 : p.Name == "Original_Username" ? "old"

@@ -56,7 +56,7 @@ namespace CalbeTro.Tests
         }
 
         [Fact]
-        public void ResetWareHouseQty_ResetsTheChosenWarehouseOnly_ThenAllWithOnHand()
+        public void ResetWareHouseQty_ResetsTheChosenWarehouseOnly_ThenAll_ThenAllWithOnHand()
         {
             Db.Clear("WareHouse", "InventoryWarehouse");
             Db.Exec("INSERT INTO WareHouse (WarehouseShortName) VALUES ('WH1'), ('WH2')");
@@ -72,6 +72,9 @@ namespace CalbeTro.Tests
                     Num("InventoryWarehouse", "WareHouse = 'WH2'", "ValBuy13"), Num("InventoryWarehouse", "WareHouse = 'WH2'", "OnHandQty") });
 
                 form.Get<KryptonCheckBox>("chkAllWH").Checked = true;
+                FormHarness.Answering(DialogResult.Yes, () => form.Get<KryptonButton>("btnResetQty").PerformClick());
+                Assert.Equal(0, Count("InventoryWarehouse", "QtySell01 <> 0 OR ValBuy13 <> 0 OR OnHandQty <> 7"));
+
                 form.Get<KryptonCheckBox>("chkOHQty").Checked = true;
                 FormHarness.Answering(DialogResult.Yes, () => form.Get<KryptonButton>("btnResetQty").PerformClick());
                 Assert.Equal(0, Count("InventoryWarehouse", "QtySell01 <> 0 OR ValBuy13 <> 0 OR OnHandQty <> 0"));
