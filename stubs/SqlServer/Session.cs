@@ -3,7 +3,6 @@
 // SQL Server numbers, transactions.
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Data.Common;
 using System.Linq;
 using MySqlConnector;
@@ -21,10 +20,9 @@ namespace SqlServerStandIn
         readonly MySqlConnection db;
         readonly int id;
         readonly TSqlRewriter rewriter;
-        bool fmtOnly, browse, noCount;
+        bool noCount;
         int tranDepth;
         long tranId, tranCounter;
-        readonly HashSet<string> savepoints = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         List<RpcParam> currentParams = new List<RpcParam>();
         Dictionary<string, char> columnKinds;
 
@@ -54,7 +52,7 @@ namespace SqlServerStandIn
                 Exec("ROLLBACK");
                 tranDepth = 0;
             }
-            fmtOnly = browse = noCount = false;
+            noCount = false;
             w.EnvChange(18, new byte[0], new byte[0]);
         }
 
@@ -62,69 +60,15 @@ namespace SqlServerStandIn
 
         public void Rpc(string proc, List<RpcParam> ps, TdsWriter w, bool more)
         {
-            bool ok;
-            List<object> outputs = new List<object>();
-            List<RpcParam> outParams;
-            if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || proc.EndsWith(".sp_executesql", StringComparison.OrdinalIgnoreCase))
+            if (!proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) && !proc.EndsWith(".sp_executesql", StringComparison.OrdinalIgnoreCase))
             {
-                var values = ps.Skip(2).ToList();
-                outParams = values.Where(p => p.Output).ToList();
-                ok = Guard(w, TdsWriter.DoneInProc, () =>
-                {
-                    foreach (RpcParam p in outParams)
-                    {
-                        using var set = new MySqlCommand("SET " + p.Name + " = @v__", db);
-                        set.Parameters.AddWithValue("@v__", p.Value);
-                        set.ExecuteNonQuery();
-                    }
-                });
-                ok = ok && RunText(Convert.ToString(ps[0].Value), values.Where(p => !p.Output).ToList(), w, TdsWriter.DoneInProc);
-                if (ok && outParams.Count > 0)
-                {
-                    ok = Guard(w, TdsWriter.DoneInProc, () =>
-                    {
-                        using var get = new MySqlCommand("SELECT " + string.Join(", ", outParams.Select(p => p.Name)), db);
-                        using var rd = get.ExecuteReader();
-                        rd.Read();
-                        for (int i = 0; i < outParams.Count; i++) outputs.Add(rd.GetValue(i));
-                    });
-                }
+                throw new NotSupportedException("procedures other than sp_executesql");
             }
-            else if (proc == "sp_#")
-            {
-                throw new NotSupportedException("system procedures other than sp_executesql");
-            }
-            else
-            {
-                string name = proc.Split('.').Last().Trim('[', ']');
-                outParams = ps.Where(p => p.Output).ToList();
-                ok = fmtOnly || Guard(w, TdsWriter.DoneInProc, () =>
-                {
-                    using var cmd = new MySqlCommand(name, db) { CommandType = CommandType.StoredProcedure };
-                    foreach (RpcParam p in ps)
-                    {
-                        cmd.Parameters.Add(new MySqlParameter(p.Name, p.Value) { Direction = p.Output ? ParameterDirection.InputOutput : ParameterDirection.Input });
-                    }
-                    Results(cmd, null, 0xE0, true, w, TdsWriter.DoneInProc);
-                    foreach (RpcParam p in outParams) outputs.Add(cmd.Parameters[p.Name].Value);
-                });
-            }
+            bool ok = RunText(Convert.ToString(ps[0].Value), ps.Skip(2).ToList(), w, TdsWriter.DoneInProc);
             if (ok)
             {
                 w.U8(0x79);
                 w.I32(0);
-                for (int i = 0; i < outputs.Count; i++)
-                {
-                    RpcParam p = outParams[i];
-                    w.U8(0xAC);
-                    w.U16(p.Ordinal);
-                    w.BVarChar(p.Name);
-                    w.U8(1);
-                    w.I32(0);
-                    w.U16(0);
-                    p.Type.Write(w);
-                    p.Type.WriteValue(w, outputs[i]);
-                }
             }
             w.Done(TdsWriter.DoneProc, ok ? (ushort)0 : TdsWriter.Error, 0, 0);
         }
@@ -146,15 +90,10 @@ namespace SqlServerStandIn
                     }
                     switch (st.Kind)
                     {
-                        case "flag":
-                            if (st.Name == "FMTONLY") fmtOnly = st.On;
-                            else if (st.Name == "NO_BROWSETABLE") browse = st.On;
-                            else noCount = st.On;
-                            break;
+                        case "flag": noCount = st.On; break;
                         case "begin": Begin(w); w.Done(done, 0, 0, 0); break;
                         case "commit": if (Commit(w, false)) w.Done(done, 0, 0, 0); break;
-                        case "rollback": if (Rollback(st.Name, w)) w.Done(done, 0, 0, 0); break;
-                        case "save": Save(st.Name, w); w.Done(done, 0, 0, 0); break;
+                        case "rollback": if (Rollback(w)) w.Done(done, 0, 0, 0); break;
                         case "sql": Statement(st, ps, w, done); break;
                     }
                 });
@@ -165,10 +104,7 @@ namespace SqlServerStandIn
 
         void Statement(Stmt st, List<RpcParam> ps, TdsWriter w, byte done)
         {
-            if (fmtOnly && !st.IsSelect) return;
-            string sql = st.Sql;
-            if (fmtOnly && sql.IndexOf("LIMIT", StringComparison.OrdinalIgnoreCase) < 0) sql += " LIMIT 0";
-            using var cmd = new MySqlCommand(sql, db);
+            using var cmd = new MySqlCommand(st.Sql, db);
             foreach (RpcParam p in ps) cmd.Parameters.AddWithValue(p.Name, p.Value);
             Results(cmd, st.Hints, st.CurCmd, st.Counts, w, done);
         }
@@ -193,16 +129,16 @@ namespace SqlServerStandIn
 
         sealed class Column
         {
-            public string Name, Table, BaseName;
+            public string Name;
             public TdsType Type;
-            public bool Nullable, Identity, Computed, Key;
+            public bool Nullable, Identity, Computed;
         }
 
         void ResultSet(MySqlDataReader rd, char[] hints, TdsWriter w, byte done)
         {
             var schema = rd.GetColumnSchema();
             var rows = new List<object[]>();
-            while (!fmtOnly && rd.Read())
+            while (rd.Read())
             {
                 var values = new object[rd.FieldCount];
                 for (int i = 0; i < values.Length; i++) values[i] = rd.IsDBNull(i) ? DBNull.Value : rd.GetValue(i);
@@ -219,30 +155,6 @@ namespace SqlServerStandIn
                 c.Type.Write(w);
                 w.BVarChar(c.Name);
             }
-            if (browse)
-            {
-                var tables = cols.Where(c => !c.Computed).Select(c => c.Table).Distinct().ToList();
-                w.Token(0xA4, () =>
-                {
-                    foreach (string table in tables)
-                    {
-                        w.U8(1);
-                        w.USVarChar(table);
-                    }
-                });
-                w.Token(0xA5, () =>
-                {
-                    for (int i = 0; i < cols.Count; i++)
-                    {
-                        Column c = cols[i];
-                        bool renamed = !c.Computed && c.BaseName != c.Name;
-                        w.U8((byte)(i + 1));
-                        w.U8(c.Computed ? (byte)0 : (byte)(tables.IndexOf(c.Table) + 1));
-                        w.U8((byte)((c.Computed ? 0x04 : 0) | (c.Key ? 0x08 : 0) | (renamed ? 0x20 : 0)));
-                        if (renamed) w.BVarChar(c.BaseName);
-                    }
-                });
-            }
             foreach (object[] row in rows)
             {
                 w.U8(0xD1);
@@ -257,9 +169,9 @@ namespace SqlServerStandIn
         {
             var c = new Column
             {
-                Name = s.ColumnName, Table = s.BaseTableName, BaseName = s.BaseColumnName,
+                Name = s.ColumnName,
                 Computed = string.IsNullOrEmpty(s.BaseTableName) || string.IsNullOrEmpty(s.BaseColumnName),
-                Identity = s.IsAutoIncrement == true, Key = s.IsKey == true,
+                Identity = s.IsAutoIncrement == true,
                 Nullable = s.AllowDBNull != false || rows.Any(r => r[i] is DBNull),
             };
             var type = ((MySqlDbColumn)s).ProviderType;
@@ -376,7 +288,6 @@ namespace SqlServerStandIn
             if (tranDepth++ == 0)
             {
                 Exec("START TRANSACTION");
-                savepoints.Clear();
                 tranId = ++tranCounter;
                 w.EnvChange(8, BitConverter.GetBytes(tranId), new byte[0]);
             }
@@ -394,24 +305,13 @@ namespace SqlServerStandIn
             return true;
         }
 
-        public bool Rollback(string name, TdsWriter w)
+        public bool Rollback(TdsWriter w)
         {
-            if (!string.IsNullOrEmpty(name) && savepoints.Contains(name))
-            {
-                Exec("ROLLBACK TO SAVEPOINT " + Quote(name));
-                return true;
-            }
             if (tranDepth == 0) return Fail(w, 3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
             tranDepth = 0;
             Exec("ROLLBACK");
             w.EnvChange(10, new byte[0], BitConverter.GetBytes(tranId));
             return true;
-        }
-
-        public void Save(string name, TdsWriter w)
-        {
-            Exec("SAVEPOINT " + Quote(name));
-            savepoints.Add(name);
         }
 
         bool Fail(TdsWriter w, int number, string message)
@@ -421,8 +321,6 @@ namespace SqlServerStandIn
             w.Done(TdsWriter.DoneToken, TdsWriter.Error, 0, 0);
             return false;
         }
-
-        static string Quote(string name) => "`" + name.Replace("`", "``") + "`";
 
         public bool IsStringParam(string name) => currentParams.Any(p => p.Type.IsChar && string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
 
@@ -445,16 +343,6 @@ namespace SqlServerStandIn
                 }
             }
             return columnKinds.TryGetValue(table == null ? column : table + "." + column, out char k) ? k : '\0';
-        }
-
-        public List<string> ProcParams(string proc)
-        {
-            var list = new List<string>();
-            using var cmd = new MySqlCommand("SELECT PARAMETER_NAME FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @p AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION", db);
-            cmd.Parameters.AddWithValue("@p", proc);
-            using var rd = cmd.ExecuteReader();
-            while (rd.Read()) list.Add(rd.GetString(0));
-            return list;
         }
     }
 }

@@ -24,19 +24,18 @@ namespace SqlServerStandIn
     // One rewritten statement: what the session does with it.
     public sealed class Stmt
     {
-        public string Kind = "sql";   // sql, skip, flag, begin, commit, rollback, save
+        public string Kind = "sql";   // sql, skip, flag, begin, commit, rollback
         public string Sql, Name;
-        public bool On, IsSelect, Counts;
+        public bool On, Counts;
         public ushort CurCmd;
         public char[] Hints;          // per select item: L bigint, B bit, D decimal
     }
 
-    // What the rewriter asks of the session: parameter and column types, procedure parameters.
+    // What the rewriter asks of the session: parameter and column types.
     public interface IRewriteContext
     {
         bool IsStringParam(string name);
         char ColumnKind(string table, string column);   // c char, b boolean, d date, n other, '\0' unknown
-        List<string> ProcParams(string proc);
     }
 
     public sealed class TSqlRewriter
@@ -204,7 +203,7 @@ namespace SqlServerStandIn
                         case "SET":
                             split = !(first == "UPDATE" && !sawSet) && !new[] { "DELETE", "UPDATE", "CHARACTER" }.Contains(prev);
                             break;
-                        case "DECLARE": case "EXEC": case "EXECUTE": case "PRINT": case "BEGIN": case "COMMIT": case "ROLLBACK": case "SAVE":
+                        case "DECLARE": case "PRINT": case "BEGIN": case "COMMIT": case "ROLLBACK":
                             split = true;
                             break;
                         default:
@@ -243,7 +242,7 @@ namespace SqlServerStandIn
             {
                 case "SET":
                     if (t.Count > 1 && t[1].Kind == TokKind.Var) break;
-                    if (second == "NOCOUNT" || second == "FMTONLY" || second == "NO_BROWSETABLE")
+                    if (second == "NOCOUNT")
                     {
                         return new Stmt { Kind = "flag", Name = second, On = t.Count > 2 && t[2].Is("ON") };
                     }
@@ -259,19 +258,11 @@ namespace SqlServerStandIn
                 case "COMMIT":
                     return new Stmt { Kind = "commit" };
                 case "ROLLBACK":
-                    int n = t.Count > 1 && (t[1].Is("TRAN") || t[1].Is("TRANSACTION") || t[1].Is("WORK")) ? 2 : 1;
-                    return new Stmt { Kind = "rollback", Name = t.Count > n ? t[n].Name : "" };
-                case "SAVE":
-                    return new Stmt { Kind = "save", Name = t[^1].Name };
+                    return new Stmt { Kind = "rollback" };
                 case "PRINT":
                     return new Stmt { Kind = "skip" };
                 case "DECLARE":
                     return Declare();
-                case "EXEC": case "EXECUTE":
-                    s.Sql = Exec();
-                    s.Counts = true;
-                    s.CurCmd = 0xE0;
-                    return s;
             }
             MarkSkips();
             if (first == "SELECT" && t.Count > 2 && t[1].Kind == TokKind.Var && t[2].IsOp("="))
@@ -279,10 +270,10 @@ namespace SqlServerStandIn
                 s.Sql = SelectInto();
                 return s;
             }
-            s.IsSelect = first == "SELECT" || first == "WITH";
-            s.CurCmd = first == "INSERT" ? (ushort)0xC3 : first == "DELETE" ? (ushort)0xC4 : first == "UPDATE" ? (ushort)0xC5 : s.IsSelect ? (ushort)0xC1 : (ushort)0;
-            s.Counts = s.CurCmd != 0 && !s.IsSelect;
-            if (s.IsSelect) s.Hints = SelectHints();
+            bool isSelect = first == "SELECT" || first == "WITH";
+            s.CurCmd = first == "INSERT" ? (ushort)0xC3 : first == "DELETE" ? (ushort)0xC4 : first == "UPDATE" ? (ushort)0xC5 : isSelect ? (ushort)0xC1 : (ushort)0;
+            s.Counts = s.CurCmd != 0 && !isSelect;
+            if (isSelect) s.Hints = SelectHints();
             if (first == "INSERT") FindInsertTargets();
             s.Sql = Emit(0, t.Count).Trim();
             return s;
@@ -371,35 +362,6 @@ namespace SqlServerStandIn
                 sets.Add(t[a].Text + " = " + (eq > 0 ? Emit(eq + 1, b).Trim() : "NULL"));
             }
             return new Stmt { Sql = "SET " + string.Join(", ", sets) };
-        }
-
-        // EXEC [dbo].P 1, @x OUTPUT / EXEC P @a = 1, @b = @x OUTPUT  ->  CALL P(...)
-        string Exec()
-        {
-            int i = 1;
-            if (t.Count > 2 && t[1].Kind == TokKind.Var && t[2].IsOp("=")) i = 3;
-            var name = new List<string>();
-            while (i < t.Count && (t[i].Kind == TokKind.Word || t[i].Kind == TokKind.Quoted || t[i].Kind == TokKind.Dot))
-            {
-                if (t[i].Kind != TokKind.Dot) name.Add(t[i].Name);
-                i++;
-            }
-            string proc = name.Count > 0 ? name[^1] : "";
-            var positional = new List<string>();
-            var named = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            foreach (var (a, b0) in Args(i, t.Count))
-            {
-                int b = b0;
-                if (b - a > 1 && (t[b - 1].Is("OUTPUT") || t[b - 1].Is("OUT"))) b--;
-                if (b - a > 2 && t[a].Kind == TokKind.Var && t[a + 1].IsOp("=")) named[t[a].Text.TrimStart('@')] = Emit(a + 2, b).Trim();
-                else positional.Add(Emit(a, b).Trim());
-            }
-            if (named.Count > 0)
-            {
-                List<string> order = ctx.ProcParams(proc);
-                for (int k = positional.Count; k < order.Count; k++) positional.Add(named.TryGetValue(order[k], out string v) ? v : "NULL");
-            }
-            return "CALL " + proc + "(" + string.Join(", ", positional) + ")";
         }
 
         // SELECT @a = x, @b = y FROM ...  ->  SELECT x, y INTO @a, @b FROM ...

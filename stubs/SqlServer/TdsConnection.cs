@@ -416,10 +416,8 @@ namespace SqlServerStandIn
     public sealed class RpcParam
     {
         public string Name;
-        public bool Output;
         public TdsType Type;
         public object Value;
-        public int Ordinal;
     }
 
     public sealed class TdsConnection
@@ -508,13 +506,14 @@ namespace SqlServerStandIn
                         var ps = new List<RpcParam>();
                         while (!r.End && r.Peek() != 0xFF && r.Peek() != 0x80)
                         {
-                            var p = new RpcParam { Ordinal = ps.Count, Name = r.BVarChar(), Output = (r.U8() & 1) != 0 };
+                            var p = new RpcParam { Name = r.BVarChar() };
+                            r.U8();
                             p.Type = TdsType.Read(r);
                             p.Value = p.Type.ReadValue(r);
                             ps.Add(p);
                         }
                         if (!r.End) r.U8();
-                        Program.Log(id, "rpc " + proc + ": " + string.Join(", ", ps.Select(p => (p.Name == "" ? "" : p.Name + "=") + Show(p.Value) + (p.Output ? " OUTPUT" : ""))));
+                        Program.Log(id, "rpc " + proc + ": " + string.Join(", ", ps.Select(p => (p.Name == "" ? "" : p.Name + "=") + Show(p.Value))));
                         session.Rpc(proc, ps, w, !r.End);
                     }
                 }
@@ -535,15 +534,10 @@ namespace SqlServerStandIn
                             string name = Encoding.Unicode.GetString(raw);
                             bool beginNew = !r.End && (r.U8() & 1) != 0;
                             Program.Log(id, (req == 7 ? "tm commit " : "tm rollback ") + name);
-                            if (req == 7 ? session.Commit(w, true) : session.Rollback(name, w))
+                            if (req == 7 ? session.Commit(w, true) : session.Rollback(w))
                             {
                                 if (beginNew) session.Begin(w);
                             }
-                            break;
-                        case 9:
-                            raw = r.Bytes(r.U8());
-                            Program.Log(id, "tm save " + Encoding.Unicode.GetString(raw));
-                            session.Save(Encoding.Unicode.GetString(raw), w);
                             break;
                         default:
                             throw new NotSupportedException("transaction manager request " + req);
