@@ -23,7 +23,6 @@ namespace SqlServerStandIn
         bool noCount;
         int tranDepth;
         long tranId, tranCounter;
-        List<RpcParam> currentParams = new List<RpcParam>();
         Dictionary<string, char> columnKinds;
 
         public Session(string database, int id)
@@ -76,7 +75,6 @@ namespace SqlServerStandIn
         // Runs a T-SQL batch statement by statement; stops at the first error.
         bool RunText(string sql, List<RpcParam> ps, TdsWriter w, byte done)
         {
-            currentParams = ps;
             foreach (List<Tok> toks in TSqlRewriter.Split(sql))
             {
                 Stmt st = null;
@@ -322,8 +320,6 @@ namespace SqlServerStandIn
             return false;
         }
 
-        public bool IsStringParam(string name) => currentParams.Any(p => p.Type.IsChar && string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
-
         public char ColumnKind(string table, string column)
         {
             if (columnKinds == null)
@@ -335,7 +331,6 @@ namespace SqlServerStandIn
                 {
                     string dataType = rd.GetString(2), columnType = rd.GetString(3);
                     char kind = columnType == "tinyint(1)" || columnType == "bit(1)" ? 'b'
-                        : dataType.Contains("char") || dataType.Contains("text") ? 'c'
                         : dataType.Contains("date") || dataType == "timestamp" ? 'd' : 'n';
                     columnKinds[rd.GetString(0) + "." + rd.GetString(1)] = kind;
                     string col = rd.GetString(1);

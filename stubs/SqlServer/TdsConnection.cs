@@ -24,7 +24,6 @@ namespace SqlServerStandIn
             Code = code; Length = length; Precision = precision; Scale = scale;
         }
 
-        public bool IsChar => Code == 0xE7 || Code == 0xEF || Code == 0xA7 || Code == 0xAF || Code == 0x63 || Code == 0x23;
         bool IsUnicode => Code == 0xE7 || Code == 0xEF || Code == 0x63;
         bool IsShortLen => Code == 0xE7 || Code == 0xEF || Code == 0xA7 || Code == 0xAF || Code == 0xA5 || Code == 0xAD;
         bool IsPlp => IsShortLen && Length == 0xFFFF;
