@@ -765,6 +765,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (source != null)
             {
+                source.CurrencyManager.ListChanged -= StandIn.ListPosition.KeepInside;
                 source.ListChanged -= SourceListChanged;
                 source.PositionChanged -= SourcePositionChanged;
                 if (ownSource)
@@ -776,8 +777,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             ownSource = !(dataSource is BindingSource && GridControl.DataMember.Length == 0);
             source = ownSource ? (dataSource == null ? null : new BindingSource(dataSource, GridControl.DataMember)) : (BindingSource)dataSource;
             selectedRows.Clear();
+            // The DataGridView binds after this view, so that KeepInside runs ahead of it.
+            GridControl.Grid.DataSource = null;
             if (source != null)
             {
+                source.CurrencyManager.ListChanged += StandIn.ListPosition.KeepInside;
                 source.ListChanged += SourceListChanged;
                 source.PositionChanged += SourcePositionChanged;
             }
@@ -830,12 +834,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void SourceListChanged(object sender, ListChangedEventArgs e)
         {
-            // A list replaced by a shorter one keeps the focus inside it (Mono's DataGridView
-            // would otherwise move to a row that is gone).
-            if (e.ListChangedType == ListChangedType.Reset && source.Count > 0 && source.Position >= source.Count)
-            {
-                source.Position = source.Count - 1;
-            }
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted)
             {
                 selectedRows.Clear();

@@ -237,8 +237,38 @@ namespace ComponentFactory.Krypton.Toolkit
     {
     }
 
+    /// <summary>
+    /// The form's Krypton grids are read-only lists: no new-row line. A BindingSource given a shorter
+    /// list keeps the position inside it (see StandIn.ListPosition).
+    /// </summary>
     public class KryptonDataGridView : DataGridView
     {
+        public KryptonDataGridView()
+        {
+            AllowUserToAddRows = false;
+        }
+
+        // Each time the DataGridView binds it adds its own handler last, so KeepInside stays ahead.
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            KeepPositionInside();
+            base.OnBindingContextChanged(e);
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            KeepPositionInside();
+            base.OnHandleCreated(e);
+        }
+
+        private void KeepPositionInside()
+        {
+            if (DataSource is BindingSource source)
+            {
+                source.CurrencyManager.ListChanged -= StandIn.ListPosition.KeepInside;
+                source.CurrencyManager.ListChanged += StandIn.ListPosition.KeepInside;
+            }
+        }
     }
 
     /// <summary>A modal message box: a plain Form whose DialogResult is the answer.</summary>
@@ -253,6 +283,25 @@ namespace ComponentFactory.Krypton.Toolkit
 
 namespace StandIn
 {
+    internal static class ListPosition
+    {
+        /// <summary>
+        /// A CurrencyManager.ListChanged handler, added ahead of a DataGridView's: a list replaced by
+        /// a shorter one keeps the position inside it. Mono's CurrencyManager passes on the list's
+        /// first change (PropertyDescriptorChanged) with the old position still set, and the
+        /// DataGridView would move to that row. The position cannot be set while it is past the
+        /// end; Refresh moves it inside the list.
+        /// </summary>
+        internal static void KeepInside(object sender, ListChangedEventArgs e)
+        {
+            CurrencyManager manager = (CurrencyManager)sender;
+            if (manager.Count > 0 && manager.Position >= manager.Count)
+            {
+                manager.Refresh();
+            }
+        }
+    }
+
     /// <summary>
     /// The dialog behind KryptonMessageBox and XtraMessageBox. Its Text is the caption; setting its
     /// DialogResult (or pressing a button) closes it and gives the answer.

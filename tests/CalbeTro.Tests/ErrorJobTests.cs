@@ -18,10 +18,10 @@ namespace CalbeTro.Tests
     {
         private static readonly DateTime Day = new DateTime(2024, 3, 5);
 
-        /// <summary>The bound rows a Krypton grid shows (without its new-row line).</summary>
+        /// <summary>The bound rows a Krypton grid shows.</summary>
         private static string[] Keys<T>(frmImport form, string grid, Func<T, string> key)
         {
-            return form.Get<KryptonDataGridView>(grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => key((T)r.DataBoundItem)).ToArray();
+            return form.Get<KryptonDataGridView>(grid).Rows.Cast<DataGridViewRow>().Select(r => key((T)r.DataBoundItem)).ToArray();
         }
 
         [Fact]
@@ -36,10 +36,19 @@ namespace CalbeTro.Tests
                 form.Press("btnCCV");
                 Assert.Equal(new[] { "CCV1", "CCV2" }, Keys<CCVACCPayableErrorAmount>(form, "kryptonDataGridView1", x => x.CCVNumber));
 
+                KryptonDataGridView grid = form.Get<KryptonDataGridView>("kryptonDataGridView1");
+                grid.CurrentCell = grid[0, 1];
                 form.Press("btnUpdateCCVErrors");
 
                 Assert.Equal(115m, (decimal)Db.Scalar("SELECT OtherDebit FROM AccountsPayable WHERE PONumber = 'PO1'"));
                 Assert.Equal(0m, (decimal)Db.Scalar("SELECT OtherDebit FROM AccountsPayable WHERE PONumber = 'PO2'"));
+
+                Db.Exec("UPDATE AccountsPayable SET Inclusive = 80 WHERE PONumber = 'PO2'");
+                form.Press("btnCCV");
+                Assert.Equal(new[] { "CCV2" }, Keys<CCVACCPayableErrorAmount>(form, "kryptonDataGridView1", x => x.CCVNumber));
+                form.Press("btnUpdateCCVErrors");
+                form.Press("btnCCV");
+                Assert.Empty(Keys<CCVACCPayableErrorAmount>(form, "kryptonDataGridView1", x => x.CCVNumber));
             }
         }
 
@@ -71,6 +80,10 @@ namespace CalbeTro.Tests
                 Assert.Equal("S2|Invoice|SINV2|-115.0000|Supplier Invoice",
                     Db.Scalar("SELECT CONCAT_WS('|', SupplierNumber, TransactionType, Ref2, Amount, Description) FROM SupplierJournal WHERE Ref1 = 'G2'"));
                 Assert.Equal(Day, Db.Scalar("SELECT JournalDate FROM SupplierJournal WHERE Ref1 = 'G2'"));
+
+                form.Press("btnGRVACCJ");
+                Assert.Empty(Keys<GRVNotINACCP>(form, "kryptonDataGridView2", x => x.GRVNumber));
+                Assert.Empty(Keys<GRVNOTinSupJournal>(form, "kryptonDataGridView3", x => x.GRVNumber));
             }
         }
 
@@ -237,6 +250,7 @@ namespace CalbeTro.Tests
                 Assert.Equal(new object[] { "P1", "P3" }, FormHarness.Column(lines, "PartNumber"));
                 Assert.Equal(new object[] { "R1" }, FormHarness.Column(payments, "Receipt_Number"));
 
+                lines.FocusedRowHandle = 1;
                 numbers.ClickCell(0, numbers.Columns["InvNumber"]);
                 Assert.Equal(new object[] { "C2", "C5" }, FormHarness.Column(headers, "CustomerNumber"));
                 headers.ClickCell(0, headers.Columns["CustomerNumber"]);

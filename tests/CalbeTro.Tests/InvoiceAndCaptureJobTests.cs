@@ -50,6 +50,7 @@ namespace CalbeTro.Tests
                 Assert.Equal(new[] { "Invoice INV100", "Customer C1" }, views.Select(f => f.Text));
                 Array.ForEach(views, f => f.Close());
 
+                detail.FocusedRowHandle = 1;
                 lines.SelectRow(1);
                 lines.SelectRow(2);
                 Assert.Equal(new[] { "73.00", "4.00", "60.00", "9.00", "69.00" },
