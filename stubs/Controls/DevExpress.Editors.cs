@@ -631,12 +631,25 @@ namespace DevExpress.XtraEditors
         Flow
     }
 
+    /// <summary>
+    /// The image stands before the caption, as on the real button. (Mono's default overlay layout
+    /// draws no caption on a button under about 22 px high, as the form's auto-scaling makes some.)
+    /// </summary>
     public class SimpleButton : Button
     {
+        public SimpleButton()
+        {
+            TextImageRelation = TextImageRelation.ImageBeforeText;
+        }
     }
 
+    /// <summary>Sizes itself to its text, as the real label does by default.</summary>
     public class LabelControl : Label
     {
+        public LabelControl()
+        {
+            AutoSize = true;
+        }
     }
 
     public class PanelControl : Panel, ISupportInitialize
