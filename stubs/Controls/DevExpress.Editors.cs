@@ -177,12 +177,6 @@ namespace DevExpress.XtraEditors.Controls
                 Add(button);
             }
         }
-
-        /// <summary>The button with that caption, or null.</summary>
-        public EditorButton this[string caption]
-        {
-            get { return this.FirstOrDefault(b => b.Caption == caption); }
-        }
     }
 
     public class ButtonPressedEventArgs : EventArgs
@@ -484,7 +478,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
-        public KeyShortcut CloseUpKey { get; set; }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -890,7 +883,6 @@ namespace DevExpress.XtraEditors
     {
         private readonly List<RadioButton> buttons = new List<RadioButton>();
         private int selectedIndex = -1;
-        private object editValue;
 
         public RadioGroup()
         {
@@ -912,26 +904,11 @@ namespace DevExpress.XtraEditors
                     return;
                 }
                 selectedIndex = value;
-                editValue = value >= 0 ? Properties.Items[value].Value : null;
                 for (int i = 0; i < buttons.Count; i++)
                 {
                     buttons[i].Checked = i == value;
                 }
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
-        public object EditValue
-        {
-            get { return editValue; }
-            set
-            {
-                int index = Properties.Items.ToList().FindIndex(i => Equals(i.Value, value));
-                if (index >= 0)
-                {
-                    SelectedIndex = index;
-                }
-                editValue = value;
             }
         }
 
@@ -943,9 +920,10 @@ namespace DevExpress.XtraEditors
                 button.Dispose();
             }
             buttons.Clear();
+            // With nothing selected, the empty edit value selects the first item without a value.
             if (selectedIndex < 0)
             {
-                selectedIndex = Properties.Items.ToList().FindIndex(i => Equals(i.Value, editValue));
+                selectedIndex = Properties.Items.ToList().FindIndex(i => i.Value == null);
             }
             for (int i = 0; i < Properties.Items.Count; i++)
             {

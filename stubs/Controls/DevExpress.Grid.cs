@@ -310,12 +310,6 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        /// <summary>The column with that FieldName, else the one with that Name; null if none.</summary>
-        public GridColumn this[string fieldName]
-        {
-            get { return ColumnByFieldName(fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName); }
-        }
-
         public GridColumn ColumnByFieldName(string fieldName)
         {
             return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
@@ -402,11 +396,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
-
-        public bool IsSetData
-        {
-            get { return !IsGetData; }
-        }
     }
 
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
@@ -565,11 +554,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRow(int rowHandle)
         {
             return IsDataRow(rowHandle) ? source[rowHandle] : null;
-        }
-
-        public object GetFocusedRow()
-        {
-            return GetRow(FocusedRowHandle);
         }
 
         public object GetRowCellValue(int rowHandle, string fieldName)

@@ -310,28 +310,7 @@ namespace StandIn
     {
         internal static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
         {
-            DialogResult[] answers;
-            switch (buttons)
-            {
-                case MessageBoxButtons.OKCancel:
-                    answers = new[] { DialogResult.OK, DialogResult.Cancel };
-                    break;
-                case MessageBoxButtons.YesNo:
-                    answers = new[] { DialogResult.Yes, DialogResult.No };
-                    break;
-                case MessageBoxButtons.YesNoCancel:
-                    answers = new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel };
-                    break;
-                case MessageBoxButtons.RetryCancel:
-                    answers = new[] { DialogResult.Retry, DialogResult.Cancel };
-                    break;
-                case MessageBoxButtons.AbortRetryIgnore:
-                    answers = new[] { DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore };
-                    break;
-                default:
-                    answers = new[] { DialogResult.OK };
-                    break;
-            }
+            DialogResult[] answers = buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.Yes, DialogResult.No } : new[] { DialogResult.OK };
 
             using (Form dialog = new Form())
             {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using AC.ExtendedRenderer.Navigator;
 using ComponentFactory.Krypton.Toolkit;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Xunit;
@@ -131,7 +132,7 @@ namespace CalbeTro.Tests
                 Assert.Equal(new object[] { true, false }, FormHarness.Column(view, "Cash"));
                 Assert.Equal(new object[] { false, true }, FormHarness.Column(view, "EFT"));
 
-                view.ClickCell(1, view.Columns["InvNo"]);
+                view.ClickCell(1, form.Get<GridColumn>("gridColumn1"));
                 Form shown = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmView");
                 Assert.Equal("Invoice I2", shown.Text);
                 shown.Close();
@@ -191,8 +192,8 @@ namespace CalbeTro.Tests
                 GridView view = form.Get<GridView>("gvPaymentNotInJournal");
                 Assert.Equal(new object[] { "R1", "R2", "R3" }, FormHarness.Column(view, "Receipt_Number"));
 
-                view.ClickCell(0, view.Columns["InvoiceNumber"]);
-                view.ClickCell(1, view.Columns["CustomerName"]);
+                view.ClickCell(0, form.Get<GridColumn>("colInvoiceNumber4"));
+                view.ClickCell(1, form.Get<GridColumn>("colCustomerName2"));
                 Assert.Equal(new[] { "Customer C2", "Invoice I1" }, Application.OpenForms.Cast<Form>().Where(f => f.Name == "frmView").Select(f => f.Text).OrderBy(t => t));
                 foreach (Form shown in Application.OpenForms.Cast<Form>().Where(f => f.Name == "frmView").ToList())
                 {
@@ -251,9 +252,9 @@ namespace CalbeTro.Tests
                 Assert.Equal(new object[] { "R1" }, FormHarness.Column(payments, "Receipt_Number"));
 
                 lines.FocusedRowHandle = 1;
-                numbers.ClickCell(0, numbers.Columns["InvNumber"]);
+                numbers.ClickCell(0, form.Get<GridColumn>("colInvNumber"));
                 Assert.Equal(new object[] { "C2", "C5" }, FormHarness.Column(headers, "CustomerNumber"));
-                headers.ClickCell(0, headers.Columns["CustomerNumber"]);
+                headers.ClickCell(0, form.Get<GridColumn>("colCustomerNumber1"));
                 Assert.Equal(new object[] { "P2" }, FormHarness.Column(lines, "PartNumber"));
                 Assert.Equal(new object[] { "R2" }, FormHarness.Column(payments, "Receipt_Number"));
             }
