@@ -310,12 +310,6 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        /// <summary>The column with that FieldName, else the one with that Name; null if none.</summary>
-        public GridColumn this[string fieldName]
-        {
-            get { return ColumnByFieldName(fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName); }
-        }
-
         public GridColumn ColumnByFieldName(string fieldName)
         {
             return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
@@ -402,11 +396,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
-
-        public bool IsSetData
-        {
-            get { return !IsGetData; }
-        }
     }
 
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
@@ -565,11 +554,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRow(int rowHandle)
         {
             return IsDataRow(rowHandle) ? source[rowHandle] : null;
-        }
-
-        public object GetFocusedRow()
-        {
-            return GetRow(FocusedRowHandle);
         }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
@@ -765,6 +749,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (source != null)
             {
+                source.CurrencyManager.ListChanged -= StandIn.ListPosition.KeepInside;
                 source.ListChanged -= SourceListChanged;
                 source.PositionChanged -= SourcePositionChanged;
                 if (ownSource)
@@ -776,8 +761,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             ownSource = !(dataSource is BindingSource && GridControl.DataMember.Length == 0);
             source = ownSource ? (dataSource == null ? null : new BindingSource(dataSource, GridControl.DataMember)) : (BindingSource)dataSource;
             selectedRows.Clear();
+            // The DataGridView binds after this view, so that KeepInside runs ahead of it.
+            GridControl.Grid.DataSource = null;
             if (source != null)
             {
+                source.CurrencyManager.ListChanged += StandIn.ListPosition.KeepInside;
                 source.ListChanged += SourceListChanged;
                 source.PositionChanged += SourcePositionChanged;
             }
@@ -830,12 +818,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void SourceListChanged(object sender, ListChangedEventArgs e)
         {
-            // A list replaced by a shorter one keeps the focus inside it (Mono's DataGridView
-            // would otherwise move to a row that is gone).
-            if (e.ListChangedType == ListChangedType.Reset && source.Count > 0 && source.Position >= source.Count)
-            {
-                source.Position = source.Count - 1;
-            }
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted)
             {
                 selectedRows.Clear();

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using AC.ExtendedRenderer.Navigator;
 using ComponentFactory.Krypton.Toolkit;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Xunit;
@@ -18,10 +19,10 @@ namespace CalbeTro.Tests
     {
         private static readonly DateTime Day = new DateTime(2024, 3, 5);
 
-        /// <summary>The bound rows a Krypton grid shows (without its new-row line).</summary>
+        /// <summary>The bound rows a Krypton grid shows.</summary>
         private static string[] Keys<T>(frmImport form, string grid, Func<T, string> key)
         {
-            return form.Get<KryptonDataGridView>(grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => key((T)r.DataBoundItem)).ToArray();
+            return form.Get<KryptonDataGridView>(grid).Rows.Cast<DataGridViewRow>().Select(r => key((T)r.DataBoundItem)).ToArray();
         }
 
         [Fact]
@@ -36,10 +37,19 @@ namespace CalbeTro.Tests
                 form.Press("btnCCV");
                 Assert.Equal(new[] { "CCV1", "CCV2" }, Keys<CCVACCPayableErrorAmount>(form, "kryptonDataGridView1", x => x.CCVNumber));
 
+                KryptonDataGridView grid = form.Get<KryptonDataGridView>("kryptonDataGridView1");
+                grid.CurrentCell = grid[0, 1];
                 form.Press("btnUpdateCCVErrors");
 
                 Assert.Equal(115m, (decimal)Db.Scalar("SELECT OtherDebit FROM AccountsPayable WHERE PONumber = 'PO1'"));
                 Assert.Equal(0m, (decimal)Db.Scalar("SELECT OtherDebit FROM AccountsPayable WHERE PONumber = 'PO2'"));
+
+                Db.Exec("UPDATE AccountsPayable SET Inclusive = 80 WHERE PONumber = 'PO2'");
+                form.Press("btnCCV");
+                Assert.Equal(new[] { "CCV2" }, Keys<CCVACCPayableErrorAmount>(form, "kryptonDataGridView1", x => x.CCVNumber));
+                form.Press("btnUpdateCCVErrors");
+                form.Press("btnCCV");
+                Assert.Empty(Keys<CCVACCPayableErrorAmount>(form, "kryptonDataGridView1", x => x.CCVNumber));
             }
         }
 
@@ -71,6 +81,10 @@ namespace CalbeTro.Tests
                 Assert.Equal("S2|Invoice|SINV2|-115.0000|Supplier Invoice",
                     Db.Scalar("SELECT CONCAT_WS('|', SupplierNumber, TransactionType, Ref2, Amount, Description) FROM SupplierJournal WHERE Ref1 = 'G2'"));
                 Assert.Equal(Day, Db.Scalar("SELECT JournalDate FROM SupplierJournal WHERE Ref1 = 'G2'"));
+
+                form.Press("btnGRVACCJ");
+                Assert.Empty(Keys<GRVNotINACCP>(form, "kryptonDataGridView2", x => x.GRVNumber));
+                Assert.Empty(Keys<GRVNOTinSupJournal>(form, "kryptonDataGridView3", x => x.GRVNumber));
             }
         }
 
@@ -118,7 +132,7 @@ namespace CalbeTro.Tests
                 Assert.Equal(new object[] { true, false }, FormHarness.Column(view, "Cash"));
                 Assert.Equal(new object[] { false, true }, FormHarness.Column(view, "EFT"));
 
-                view.ClickCell(1, view.Columns["InvNo"]);
+                view.ClickCell(1, form.Get<GridColumn>("gridColumn1"));
                 Form shown = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmView");
                 Assert.Equal("Invoice I2", shown.Text);
                 shown.Close();
@@ -178,8 +192,8 @@ namespace CalbeTro.Tests
                 GridView view = form.Get<GridView>("gvPaymentNotInJournal");
                 Assert.Equal(new object[] { "R1", "R2", "R3" }, FormHarness.Column(view, "Receipt_Number"));
 
-                view.ClickCell(0, view.Columns["InvoiceNumber"]);
-                view.ClickCell(1, view.Columns["CustomerName"]);
+                view.ClickCell(0, form.Get<GridColumn>("colInvoiceNumber4"));
+                view.ClickCell(1, form.Get<GridColumn>("colCustomerName2"));
                 Assert.Equal(new[] { "Customer C2", "Invoice I1" }, Application.OpenForms.Cast<Form>().Where(f => f.Name == "frmView").Select(f => f.Text).OrderBy(t => t));
                 foreach (Form shown in Application.OpenForms.Cast<Form>().Where(f => f.Name == "frmView").ToList())
                 {
@@ -237,9 +251,10 @@ namespace CalbeTro.Tests
                 Assert.Equal(new object[] { "P1", "P3" }, FormHarness.Column(lines, "PartNumber"));
                 Assert.Equal(new object[] { "R1" }, FormHarness.Column(payments, "Receipt_Number"));
 
-                numbers.ClickCell(0, numbers.Columns["InvNumber"]);
+                lines.FocusedRowHandle = 1;
+                numbers.ClickCell(0, form.Get<GridColumn>("colInvNumber"));
                 Assert.Equal(new object[] { "C2", "C5" }, FormHarness.Column(headers, "CustomerNumber"));
-                headers.ClickCell(0, headers.Columns["CustomerNumber"]);
+                headers.ClickCell(0, form.Get<GridColumn>("colCustomerNumber1"));
                 Assert.Equal(new object[] { "P2" }, FormHarness.Column(lines, "PartNumber"));
                 Assert.Equal(new object[] { "R2" }, FormHarness.Column(payments, "Receipt_Number"));
             }
