@@ -247,15 +247,15 @@ namespace CalbeTro.dsMainTableAdapters
             ("UsedFirearmItemCode", global::System.Data.SqlDbType.NVarChar, false)
         };
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        private void InitAdapter()
+        /// <summary>
+        /// The original values check of a Delete or Update: a condition on each column's original
+        /// value (with its IsNull_ flag where the column takes nulls), whose parameters are added to
+        /// the command in that order.
+        /// </summary>
+        internal static string OriginalValuesCheck(global::System.Data.SqlClient.SqlCommand command, (string Name, global::System.Data.SqlDbType Type, bool Nullable)[] columns)
         {
-            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
-            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
             global::System.Collections.Generic.List<string> conditions = new global::System.Collections.Generic.List<string>();
-            foreach ((string name, global::System.Data.SqlDbType type, bool nullable) in ParametersColumns)
+            foreach ((string name, global::System.Data.SqlDbType type, bool nullable) in columns)
             {
                 // text and image columns cannot be compared, so they take no part in the original values check
                 if (((type == global::System.Data.SqlDbType.NText) || (type == global::System.Data.SqlDbType.Image)))
@@ -265,15 +265,25 @@ namespace CalbeTro.dsMainTableAdapters
                 if (nullable)
                 {
                     conditions.Add("((@IsNull_" + name + " = 1 AND [" + name + "] IS NULL) OR ([" + name + "] = @Original_" + name + "))");
-                    this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_" + name, global::System.Data.SqlDbType.Int, 0, name));
+                    command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_" + name, global::System.Data.SqlDbType.Int, 0, name));
                 }
                 else
                 {
                     conditions.Add("([" + name + "] = @Original_" + name + ")");
                 }
-                this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_" + name, type, 0, name));
+                command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_" + name, type, 0, name));
             }
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Parameters] WHERE (" + string.Join(" AND ", conditions) + ")";
+            return "(" + string.Join(" AND ", conditions) + ")";
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitAdapter()
+        {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[Parameters] WHERE " + OriginalValuesCheck(this._adapter.DeleteCommand, ParametersColumns);
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;

@@ -147,28 +147,10 @@ namespace CalbeTro.dsMainTableAdapters
                 assignments.Add("[" + name + "] = @" + name);
                 this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@" + name, type, 0, name));
             }
-            global::System.Collections.Generic.List<string> conditions = new global::System.Collections.Generic.List<string>();
-            foreach ((string name, global::System.Data.SqlDbType type, bool nullable) in UsersColumns)
-            {
-                // text and image columns cannot be compared, so they take no part in the original values check
-                if (((type == global::System.Data.SqlDbType.NText) || (type == global::System.Data.SqlDbType.Image)))
-                {
-                    continue;
-                }
-                if (nullable)
-                {
-                    conditions.Add("((@IsNull_" + name + " = 1 AND [" + name + "] IS NULL) OR ([" + name + "] = @Original_" + name + "))");
-                    this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_" + name, global::System.Data.SqlDbType.Int, 0, name));
-                }
-                else
-                {
-                    conditions.Add("([" + name + "] = @Original_" + name + ")");
-                }
-                this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_" + name, type, 0, name));
-            }
+            string check = taParameters.OriginalValuesCheck(this._adapter.UpdateCommand, UsersColumns);
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserID", global::System.Data.SqlDbType.Int, 0, "UserID"));
-            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Users] SET " + string.Join(", ", assignments) + " WHERE (" + string.Join(" AND ", conditions) +
-                ");\r\nSELECT [" + string.Join("], [", names) + "] FROM Users WHERE ([UserID] = @UserID)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[Users] SET " + string.Join(", ", assignments) + " WHERE " + check +
+                ";\r\nSELECT [" + string.Join("], [", names) + "] FROM Users WHERE ([UserID] = @UserID)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
         }
 
