@@ -497,8 +497,7 @@ CREATE TABLE CustomerAccountTypes (
 );
 
 -- Accounting export lines and debtor rows written by the debtor posting. Its SQL passes Sinc as the text
--- 'False' and TransDate as a culture-formatted date string, which MariaDB's bit and datetime columns
--- reject, so these two columns keep the text.
+-- 'False', which MariaDB's bit column rejects, so that column keeps the text.
 CREATE TABLE Item (
   ID INT AUTO_INCREMENT PRIMARY KEY,
   AccountType VARCHAR(10) NULL,
@@ -521,7 +520,7 @@ CREATE TABLE Debtor (
   YearNumber INT NULL,
   MonthNumber INT NULL,
   DocumentNumber VARCHAR(30) NULL,
-  TransDate VARCHAR(30) NULL,
+  TransDate DATETIME(3) NULL,
   CustomerNumber VARCHAR(20) NULL,
   CoNo VARCHAR(20) NULL,
   ExclBased DECIMAL(19,4) NULL,

@@ -57,9 +57,8 @@ namespace CalbeTro
             catch (Exception)
             {
                
-                // Any failure, including a failed submit, is swallowed here, so the caller cannot
-                // tell whether the update took effect.
-                return;
+                // Any failure, including a failed submit, is passed on to the caller.
+                throw;
             }
 
 

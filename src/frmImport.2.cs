@@ -19,6 +19,7 @@ namespace CalbeTro
         bool PreviousYear = false;
         string Div = "*"; string Grp = "*"; string Tpe = "*"; string Brn = "*";
         int TotRecords = 0;
+        int TotRecordsSupp = 0;
         int SecondsRemaining = 0;
         int SecondsRemainingSupp = 0;
         string PartNumber = "";
@@ -153,6 +154,12 @@ namespace CalbeTro
 
         private void btnUpdateSalesTY_Click(object sender, EventArgs e)
         {
+            // A press while a run is busy starts nothing: the refill below would change the table
+            // the worker is reading, and RunWorkerAsync would throw.
+            if (BGWLoadCustomers.IsBusy)
+            {
+                return;
+            }
             DialogResult dlg = KryptonMessageBox.Show("Continue to Update Customer Data?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (dlg == System.Windows.Forms.DialogResult.Yes)
             {
@@ -168,8 +175,6 @@ namespace CalbeTro
                 lblElapsedTimeCust.Visible = true;
 
 
-                // RunWorkerAsync throws if the worker is already busy, so pressing the button
-                // again during a run is not guarded against.
                 BGWLoadCustomers.RunWorkerAsync(TotRecords);
             }
         }
@@ -190,9 +195,8 @@ namespace CalbeTro
             TimeSpan RTimeDiff = DateTime.Now - StartTime;
             TimeSpan ElapsedTimeDiff = DateTime.Now - ElapsedStartTime;
             // The remaining time is the average seconds per record so far times the records still
-            // to go, e.g. 50 of 200 records in 25 s gives 0.5 s x 150 = 75 s. When pgbSales.Value
-            // is 0 the division yields infinity or NaN, and the int cast of that gives an
-            // undefined value.
+            // to go, e.g. 50 of 200 records in 25 s gives 0.5 s x 150 = 75 s. The worker sets
+            // pgbSales.Value before each report, so it is at least 1 here.
             SecondsRemaining = (int)((RTimeDiff.TotalSeconds / pgbSales.Value) * (pgbSales.MaxValue - pgbSales.Value));
             // TimeSpan(0, 0, s) takes whole seconds, and only Hours, Minutes and Seconds are
             // shown, so any estimate of a day or more loses its days in the label.
@@ -216,9 +220,9 @@ namespace CalbeTro
             }
             else
             {
-                // This label, and pgbSales further down, are set from inside the worker rather
-                // than through ReportProgress, so these writes happen off the UI thread.
-                lblUpdateCustInfo.Text = "Resetting - Customer Data";
+                // This label, and pgbSales further down, are set from inside the worker, so each
+                // write is passed to the UI thread through Invoke.
+                Invoke(new MethodInvoker(() => lblUpdateCustInfo.Text = "Resetting - Customer Data"));
                 // Customer totals are reset before any rows are posted, because every later update
                 // adds to the stored figures; running the loops without this reset would double
                 // the totals.
@@ -231,7 +235,7 @@ namespace CalbeTro
                 StartTime = DateTime.Now;
                 ElapsedStartTime = DateTime.Now;
                 int percComplete = 0;
-                lblUpdateCustInfo.Text = "Updating - Customers Sales";
+                Invoke(new MethodInvoker(() => lblUpdateCustInfo.Text = "Updating - Customers Sales"));
                 foreach (DataRow DR in this.dsUpdateData.UpdateSalesAll.Rows)
                 {
                     string CustNumber = string.Empty;
@@ -300,15 +304,15 @@ namespace CalbeTro
                     // The percentage uses float division, e.g. 37 of 200 gives 18; if TotRecords
                     // were 0 the loop body would never run, so no division by zero occurs here.
                     percComplete = (int)((float)recs / (float)TotRecords * 100);
-                    worker.ReportProgress(percComplete);
-
                     // The bar value must stay at or below MaxValue, which is set from the same row
-                    // count before each loop.
-                    pgbSales.Value = recs;
+                    // count before each loop. It is set before the report, whose estimate divides
+                    // by it.
+                    Invoke(new MethodInvoker(() => pgbSales.Value = recs));
+                    worker.ReportProgress(percComplete);
                 }
 
 
-                lblUpdateCustInfo.Text = "Updating - Credits";
+                Invoke(new MethodInvoker(() => lblUpdateCustInfo.Text = "Updating - Credits"));
                 recs = 0;
                 StartTime = DateTime.Now;
                 percComplete = 0;
@@ -316,8 +320,8 @@ namespace CalbeTro
                 // percentage restarts from 0 for credits, balances and ageing.
                 taUpdateCreditsAll.Fill(this.dsUpdateData.UpdateCreditsAll);
                 TotRecords = this.dsUpdateData.UpdateCreditsAll.Rows.Count;
-                pgbSales.MaxValue = TotRecords;
-                pgbSales.Value = 0;
+                Invoke(new MethodInvoker(() => pgbSales.MaxValue = TotRecords));
+                Invoke(new MethodInvoker(() => pgbSales.Value = 0));
                 foreach (DataRow DR in this.dsUpdateData.UpdateCreditsAll.Rows)
                 {
                     string CustNumber = string.Empty;
@@ -370,16 +374,15 @@ namespace CalbeTro
                     }
                     recs = recs + 1;
                     percComplete = (int)((float)recs / (float)TotRecords * 100);
+                    Invoke(new MethodInvoker(() => pgbSales.Value = recs));
                     worker.ReportProgress(percComplete);
-
-                    pgbSales.Value = recs;
                 }
 
 
 
 
                 //Update Balance
-                lblUpdateCustInfo.Text = "Updating - Customers Balances - Payments";
+                Invoke(new MethodInvoker(() => lblUpdateCustInfo.Text = "Updating - Customers Balances - Payments"));
                 recs = 0;
                 StartTime = DateTime.Now;
                 percComplete = 0;
@@ -391,8 +394,8 @@ namespace CalbeTro
                 // Payments and journals share one progress run, so the total is the sum of both
                 // row counts, and recs is not reset between the two loops.
                 TotRecords = TotRecs1 + TotRecs2;
-                pgbSales.MaxValue = TotRecords;
-                pgbSales.Value = 0;
+                Invoke(new MethodInvoker(() => pgbSales.MaxValue = TotRecords));
+                Invoke(new MethodInvoker(() => pgbSales.Value = 0));
                 foreach (DataRow DR in this.dsUpdateData.UpdateBalanceAll.Rows)
                 {
                     string CustNumber = string.Empty;
@@ -435,12 +438,11 @@ namespace CalbeTro
                     }
                     recs = recs + 1;
                     percComplete = (int)((float)recs / (float)TotRecords * 100);
+                    Invoke(new MethodInvoker(() => pgbSales.Value = recs));
                     worker.ReportProgress(percComplete);
-
-                    pgbSales.Value = recs;
                 }
 
-                lblUpdateCustInfo.Text = "Updating - Customers Balances - Journals";
+                Invoke(new MethodInvoker(() => lblUpdateCustInfo.Text = "Updating - Customers Balances - Journals"));
                 foreach (DataRow DR in this.dsUpdateData.Journal.Rows)
                 {
                     string CustNumber = string.Empty;
@@ -481,12 +483,11 @@ namespace CalbeTro
                     }
                     recs = recs + 1;
                     percComplete = (int)((float)recs / (float)TotRecords * 100);
+                    Invoke(new MethodInvoker(() => pgbSales.Value = recs));
                     worker.ReportProgress(percComplete);
-
-                    pgbSales.Value = recs;
                 }
 
-                lblUpdateCustInfo.Text = "Reset Customers Ageing";
+                Invoke(new MethodInvoker(() => lblUpdateCustInfo.Text = "Reset Customers Ageing"));
                 // Ageing buckets are cleared before the ageing rows are added with "+", so this
                 // reset must come before the loop that follows it.
                 taCustomerReset.UpdateResetAgeing();
@@ -498,9 +499,9 @@ namespace CalbeTro
 
                 TotRecords = this.dsUpdateData.rptCustomerAgeing.Rows.Count;
 
-                pgbSales.MaxValue = TotRecords;
-                pgbSales.Value = 0;
-                lblUpdateCustInfo.Text = "Updating - Customers Ageing";
+                Invoke(new MethodInvoker(() => pgbSales.MaxValue = TotRecords));
+                Invoke(new MethodInvoker(() => pgbSales.Value = 0));
+                Invoke(new MethodInvoker(() => lblUpdateCustInfo.Text = "Updating - Customers Ageing"));
                 foreach (DataRow DR in this.dsUpdateData.rptCustomerAgeing.Rows)
                 {
                     string CustNumber = string.Empty;
@@ -529,9 +530,8 @@ namespace CalbeTro
 
                     recs = recs + 1;
                     percComplete = (int)((float)recs / (float)TotRecords * 100);
+                    Invoke(new MethodInvoker(() => pgbSales.Value = recs));
                     worker.ReportProgress(percComplete);
-
-                    pgbSales.Value = recs;
                 }
             }
 
@@ -540,8 +540,9 @@ namespace CalbeTro
 
         private void GetCustSalesCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            pgbSales.DisplayText = "Completed";
-            lblUpdateCustInfo.Text = "Completed";
+            // A run the worker stopped with an error shows that error, not "Completed".
+            pgbSales.DisplayText = e.Error == null ? "Completed" : "Failed";
+            lblUpdateCustInfo.Text = e.Error == null ? "Completed" : e.Error.Message;
             // This one-second sleep runs on the UI thread, so the form stops responding for that
             // time after completion.
             System.Threading.Thread.Sleep(1000);
@@ -549,22 +550,26 @@ namespace CalbeTro
 
         private void btnUpdateSupp_Click(object sender, EventArgs e)
         {
+            if (BGWLoadSuppliers.IsBusy)
+            {
+                return;
+            }
             DialogResult dlg = KryptonMessageBox.Show("Continue to Update Supplier Data?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (dlg == System.Windows.Forms.DialogResult.Yes)
             {
-                // Supplier payables are loaded here, and TotRecords is shared with the customer
-                // run, so running both at once would overwrite each other's totals.
+                // Supplier payables are loaded here. The supplier run keeps its own total,
+                // TotRecordsSupp, so it can run beside the customer run.
                 taAccountsPayable.Fill(this.dsUpdateData.AccountsPayable);
                 int tr = this.dsUpdateData.AccountsPayable.Rows.Count;
-                TotRecords = tr;
-                pgbSupp.MaxValue = TotRecords;
+                TotRecordsSupp = tr;
+                pgbSupp.MaxValue = TotRecordsSupp;
                 pgbSupp.Value = 0;
                 StartTimeSupp = DateTime.Now;
                 lblTimeRemainingSupp.Visible = true;
                 lblElapsedTimeSupp.Visible = true;
 
 
-                BGWLoadSuppliers.RunWorkerAsync(TotRecords);
+                BGWLoadSuppliers.RunWorkerAsync(TotRecordsSupp);
             }
         }
 
@@ -580,8 +585,8 @@ namespace CalbeTro
 
             TimeSpan RTimeDiff = DateTime.Now - StartTimeSupp;
             TimeSpan ElapsedTimeDiff = DateTime.Now - ElapsedStartTimeSupp;
-            // The supplier estimate has the same shape as the customer one and the same zero-Value
-            // division when the bar is still at 0.
+            // The supplier estimate has the same shape as the customer one; the worker sets
+            // pgbSupp.Value before each report.
             SecondsRemainingSupp = (int)((RTimeDiff.TotalSeconds / pgbSupp.Value) * (pgbSupp.MaxValue - pgbSupp.Value));
             TimeSpan RemainingTime = new TimeSpan(0, 0, SecondsRemainingSupp);
 

@@ -27,7 +27,7 @@ namespace CalbeTro
             }
             else
             {
-                lblUpdateSuppInfo.Text = "Resetting - Supplier Data";
+                Invoke(new MethodInvoker(() => lblUpdateSuppInfo.Text = "Resetting - Supplier Data"));
                 // The reset runs before any accumulation because every update below adds to the
                 // stored value. Running the loops without the reset would double the totals.
                 taSupplierReset.UpdateQuery();
@@ -38,7 +38,7 @@ namespace CalbeTro
                 ElapsedStartTimeSupp = DateTime.Now;
 
                 int PercentComplete = 0;
-                lblUpdateSuppInfo.Text = "Updating - Supplier Accounts";
+                Invoke(new MethodInvoker(() => lblUpdateSuppInfo.Text = "Updating - Supplier Accounts"));
 
                 foreach (DataRow r in dsUpdateData.AccountsPayable.Rows)
                 {
@@ -145,19 +145,19 @@ namespace CalbeTro
 
 
                     Count = Count + 1;
-                    // TotRecords has to be set to the AccountsPayable row count before this method
-                    // runs. With zero rows the loop body never executes, so there is no division
+                    // TotRecordsSupp has to be set to the AccountsPayable row count before this
+                    // method runs. With zero rows the loop body never executes, so there is no division
                     // by zero.
-                    PercentComplete = (int)((float)Count / (float)TotRecords * 100);
+                    PercentComplete = (int)((float)Count / (float)TotRecordsSupp * 100);
 
+                    Invoke(new MethodInvoker(() => pgbSupp.Value = Count));
                     worker.ReportProgress(PercentComplete);
-                    pgbSupp.Value = Count;
 
                 }
 
                 #region Update Journals
 
-                lblUpdateSuppInfo.Text = "Updating - Supplier Journals";
+                Invoke(new MethodInvoker(() => lblUpdateSuppInfo.Text = "Updating - Supplier Journals"));
 
                 Count = 0;
                 StartTimeSupp = DateTime.Now;
@@ -165,11 +165,11 @@ namespace CalbeTro
 
                 taSupplierJournal.Fill(dsUpdateData.SupplierJournal);
                 int i = dsUpdateData.SupplierJournal.Rows.Count;
-                // TotRecords and the progress bar maximum are reset for each phase, so the
+                // TotRecordsSupp and the progress bar maximum are reset for each phase, so the
                 // progress percentage restarts at zero for every section.
-                TotRecords = i;
-                pgbSupp.MaxValue = TotRecords;
-                pgbSupp.Value = 0;
+                TotRecordsSupp = i;
+                Invoke(new MethodInvoker(() => pgbSupp.MaxValue = TotRecordsSupp));
+                Invoke(new MethodInvoker(() => pgbSupp.Value = 0));
 
                 foreach (DataRow r in dsUpdateData.SupplierJournal.Rows)
                 {
@@ -220,10 +220,10 @@ namespace CalbeTro
                     }
 
                     Count = Count + 1;
-                    PercentComplete = (int)((float)Count / (float)TotRecords * 100);
+                    PercentComplete = (int)((float)Count / (float)TotRecordsSupp * 100);
 
+                    Invoke(new MethodInvoker(() => pgbSupp.Value = Count));
                     worker.ReportProgress(PercentComplete);
-                    pgbSupp.Value = Count;
 
                 }
 
@@ -231,7 +231,7 @@ namespace CalbeTro
 
                 #region Update-Ageing
 
-                lblUpdateSuppInfo.Text = "Reset Supplier Ageing";
+                Invoke(new MethodInvoker(() => lblUpdateSuppInfo.Text = "Reset Supplier Ageing"));
                 // Ageing buckets are cleared again before the adds below, for the same reason as
                 // the first reset: the updates only accumulate.
                 taSupplierReset.UpdateResetAgeing();
@@ -249,12 +249,12 @@ namespace CalbeTro
                 // Local and international ageing rows share one progress range, so the bar reaches
                 // its maximum only after both loops finish.
                 Local = Local + Inter;
-                TotRecords = Local;
+                TotRecordsSupp = Local;
 
-                pgbSupp.MaxValue = TotRecords;
-                pgbSupp.Value = 0;
+                Invoke(new MethodInvoker(() => pgbSupp.MaxValue = TotRecordsSupp));
+                Invoke(new MethodInvoker(() => pgbSupp.Value = 0));
 
-                lblUpdateSuppInfo.Text = "Updating - Local Supplier Ageing";
+                Invoke(new MethodInvoker(() => lblUpdateSuppInfo.Text = "Updating - Local Supplier Ageing"));
 
                 foreach (DataRow r in dsUpdateData.rptSupplierAgeing.Rows)
                 {
@@ -274,14 +274,14 @@ namespace CalbeTro
                     FinancialDL.UpdateSuppAgeingPeriod(Accnum, Month5, "+", "05");
 
                     Count = Count + 1;
-                    PercentComplete = (int)((float)Count / (float)TotRecords * 100);
+                    PercentComplete = (int)((float)Count / (float)TotRecordsSupp * 100);
 
+                    Invoke(new MethodInvoker(() => pgbSupp.Value = Count));
                     worker.ReportProgress(PercentComplete);
-                    pgbSupp.Value = Count;
 
                 }
 
-                lblUpdateSuppInfo.Text = "Updating - International Supplier Ageing";
+                Invoke(new MethodInvoker(() => lblUpdateSuppInfo.Text = "Updating - International Supplier Ageing"));
 
                 foreach (DataRow r in dsUpdateData.rptIntSupplierAgeing.Rows)
                 {
@@ -299,10 +299,10 @@ namespace CalbeTro
                     FinancialDL.UpdateSuppAgeingPeriod(Accnum, Month5, "+", "05");
 
                     Count = Count + 1;
-                    PercentComplete = (int)((float)Count / (float)TotRecords * 100);
+                    PercentComplete = (int)((float)Count / (float)TotRecordsSupp * 100);
 
+                    Invoke(new MethodInvoker(() => pgbSupp.Value = Count));
                     worker.ReportProgress(PercentComplete);
-                    pgbSupp.Value = Count;
 
                 }
 
@@ -315,8 +315,8 @@ namespace CalbeTro
 
         private void GetSuppliersCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            this.pgbSupp.DisplayText = "Completed";
-            lblUpdateSuppInfo.Text = "Completed";
+            this.pgbSupp.DisplayText = e.Error == null ? "Completed" : "Failed";
+            lblUpdateSuppInfo.Text = e.Error == null ? "Completed" : e.Error.Message;
             Thread.Sleep(1000);
         }
 
@@ -328,8 +328,8 @@ namespace CalbeTro
 
         private void GetBGWWareHouseQtyCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            this.pgbWHQty.DisplayText = "Completed";
-            lblItemCode.Text = "...";
+            this.pgbWHQty.DisplayText = e.Error == null ? "Completed" : "Failed";
+            lblItemCode.Text = e.Error == null ? "..." : e.Error.Message;
             Thread.Sleep(2000);
         }
 
@@ -340,8 +340,8 @@ namespace CalbeTro
             TimeSpan SetTimeRemaining = DateTime.Now - StartTime;
             // The remaining time assumes every item takes the average time so far: elapsed seconds
             // divided by items done, multiplied by items left. Example: 60 s for 10 of 40 items
-            // gives 180 s. The calculation divides by pgbWHQty.Value, so it depends on the value
-            // being above zero when progress is reported.
+            // gives 180 s. The calculation divides by pgbWHQty.Value, which the worker sets above
+            // zero before it reports progress.
             SecondsRemaining = (int)((SetTimeRemaining.TotalSeconds) / this.pgbWHQty.Value * (this.pgbWHQty.MaxValue - this.pgbWHQty.Value));
             // The TimeSpan is built from seconds only, so the Hours component drops whole days
             // when the estimate passes 24 hours.
@@ -519,8 +519,8 @@ namespace CalbeTro
                     Count = Count + 1;
                     PercentComplete = (int)((float)Count / (float)TotRecords * 100);
 
+                    Invoke(new MethodInvoker(() => pgbWHQty.Value = Count));
                     worker.ReportProgress(PercentComplete);
-                    pgbWHQty.Value = Count;
                 }
             }
 
@@ -556,8 +556,8 @@ namespace CalbeTro
         /// <summary>
         /// Every update helper opens its own connection for a single row, re-reading the connection
         /// strings section each time. Period is placed inside the bracketed column name, so it must
-        /// be a valid two-digit suffix. Any SqlException is swallowed, so a failed update leaves no
-        /// trace.
+        /// be a valid two-digit suffix. Any SqlException is passed on, so a failed update stops the
+        /// run that called it.
         /// </summary>
         public static void UpdateCustSalesPriorY(string CustNumber, double Amount, string Period)
         {
@@ -592,12 +592,12 @@ namespace CalbeTro
                 }
                 catch (SqlException ex)
                 {
-
+                    throw;
                 }
             }
             catch (SqlException ex)
             {
-
+                throw;
             }
         }
 
@@ -630,12 +630,12 @@ namespace CalbeTro
                 }
                 catch (SqlException ex)
                 {
-
+                    throw;
                 }
             }
             catch (SqlException ex)
             {
-
+                throw;
             }
         }
 
@@ -668,12 +668,12 @@ namespace CalbeTro
                 }
                 catch (SqlException ex)
                 {
-
+                    throw;
                 }
             }
             catch (SqlException ex)
             {
-
+                throw;
             }
         }
 
@@ -706,12 +706,12 @@ namespace CalbeTro
                 }
                 catch (SqlException ex)
                 {
-
+                    throw;
                 }
             }
             catch (SqlException ex)
             {
-
+                throw;
             }
         }
 
@@ -744,12 +744,12 @@ namespace CalbeTro
                 }
                 catch (SqlException ex)
                 {
-
+                    throw;
                 }
             }
             catch (SqlException ex)
             {
-
+                throw;
             }
         }
 
@@ -782,12 +782,12 @@ namespace CalbeTro
                 }
                 catch (SqlException ex)
                 {
-
+                    throw;
                 }
             }
             catch (SqlException ex)
             {
-
+                throw;
             }
         }
 
@@ -823,12 +823,12 @@ namespace CalbeTro
                 }
                 catch (SqlException ex)
                 {
-
+                    throw;
                 }
             }
             catch (SqlException ex)
             {
-
+                throw;
             }
         }
 
@@ -860,12 +860,12 @@ namespace CalbeTro
                 }
                 catch (SqlException ex)
                 {
-
+                    throw;
                 }
             }
             catch (SqlException ex)
             {
-
+                throw;
             }
         }
 
@@ -900,12 +900,12 @@ namespace CalbeTro
                 }
                 catch (SqlException ex)
                 {
-
+                    throw;
                 }
             }
             catch (SqlException ex)
             {
-
+                throw;
             }
         }
 
@@ -937,12 +937,12 @@ namespace CalbeTro
                 }
                 catch (SqlException ex)
                 {
-
+                    throw;
                 }
             }
             catch (SqlException ex)
             {
-
+                throw;
             }
         }
 

@@ -53,6 +53,12 @@ namespace CalbeTro
 
         private void btnUpdateWHqty_Click(object sender, EventArgs e)
         {
+            // A press while a run is busy starts nothing: the refill below would change the list
+            // the worker is reading, and RunWorkerAsync would throw.
+            if (BGWWareHouseQty.IsBusy)
+            {
+                return;
+            }
             DateTime FirstPeriodLast = MelvinixDataLib.FinancialDL.GetFirstFinancialPeriodLast();
             // Dates are rebuilt through their short-date text so the time becomes 00:00:01. The
             // parse uses the current culture, so the short-date format must round-trip.
@@ -97,6 +103,10 @@ namespace CalbeTro
 
         private void btnUpdateInvSupplier_Click(object sender, EventArgs e)
         {
+            if (BGWUpdateSuppliers.IsBusy)
+            {
+                return;
+            }
             DialogResult result;
             result = KryptonMessageBox.Show("Continue to update Inventory Suppliers?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
@@ -127,8 +137,8 @@ namespace CalbeTro
 
         private void GetBGWUpdateSuppliersCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            pgbWHQty.DisplayText = "Completed";            
-            lblItemCode.Text = "...";
+            pgbWHQty.DisplayText = e.Error == null ? "Completed" : "Failed";
+            lblItemCode.Text = e.Error == null ? "..." : e.Error.Message;
             System.Threading.Thread.Sleep(2000);
 
         }
@@ -199,8 +209,8 @@ namespace CalbeTro
                     // Float division before the ×100 keeps the fraction; the int cast truncates.
                     // For example, 37 of 200 gives 18.
                     Percentage = (int)(((float)CCNumber / (float)TotRecords) * 100);
+                    Invoke(new MethodInvoker(() => pgbWHQty.Value = CCNumber));
                     worker.ReportProgress(Percentage);
-                    pgbWHQty.Value = CCNumber;
                 
 
                 }
@@ -214,6 +224,10 @@ namespace CalbeTro
 
         private void btnUpdateInvQtyWH_Click(object sender, EventArgs e)
         {
+            if (BGWUpdateInvQtyWH.IsBusy)
+            {
+                return;
+            }
             DialogResult result;
             result = KryptonMessageBox.Show("Continue to update Inventory Quantities?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
@@ -243,8 +257,8 @@ namespace CalbeTro
 
         private void GetBGWUpdateInvQtyWHCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            pgbWHQty.DisplayText = "Completed";
-            lblItemCode.Text = "...";
+            pgbWHQty.DisplayText = e.Error == null ? "Completed" : "Failed";
+            lblItemCode.Text = e.Error == null ? "..." : e.Error.Message;
             System.Threading.Thread.Sleep(2000);
 
         }
@@ -291,8 +305,8 @@ namespace CalbeTro
                     CCNumber++;
 
                     Percentage = (int)(((float)CCNumber / (float)TotRecords) * 100);
+                    Invoke(new MethodInvoker(() => pgbWHQty.Value = CCNumber));
                     worker.ReportProgress(Percentage);
-                    pgbWHQty.Value = CCNumber;
 
 
                 }
@@ -318,6 +332,7 @@ namespace CalbeTro
 
                 bsCaptureTransaction.DataSource = DebtorRecords;
 
+                cmbCustPaymentTypes.Items.Clear();
                 foreach (System.Object value in Enum.GetValues(typeof(DataUpdate.PaymentType)))
                 {
                     cmbCustPaymentTypes.Items.Add(value);
@@ -408,9 +423,13 @@ namespace CalbeTro
 
         private void btnDeleteUnusedItems_Click(object sender, EventArgs e)
         {
+            if (BGWDeleteUnused.IsBusy)
+            {
+                return;
+            }
 
-            // The progress bar maximum comes from the first list only, even though the worker also
-            // loops over the warehouse list.
+            // The progress bar maximum comes from the first list; the worker resets it for its
+            // pass over the warehouse list.
             taInventoryList.Fill(dsUpdateData.InventoryList);
             int TotRecs = dsUpdateData.InventoryList.Rows.Count;
             TotRecords = TotRecs;
@@ -436,8 +455,8 @@ namespace CalbeTro
 
         private void GetBGWDeleteUnusedCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            pgbWHQty.DisplayText = "Completed";
-            lblItemCode.Text = "...";
+            pgbWHQty.DisplayText = e.Error == null ? "Completed" : "Failed";
+            lblItemCode.Text = e.Error == null ? "..." : e.Error.Message;
             System.Threading.Thread.Sleep(2000);
 
         }
@@ -500,15 +519,15 @@ namespace CalbeTro
                     CCNumber++;
 
                     Percentage = (int)(((float)CCNumber / (float)TotRecords) * 100);
+                    Invoke(new MethodInvoker(() => pgbWHQty.Value = CCNumber));
                     worker.ReportProgress(Percentage);
-
-                    pgbWHQty.Value = CCNumber;
                 }
 
                 // The second pass reloads the warehouse list so it sees the rows left after the
-                // first pass. Its percentage is still divided by TotRecords from the inventory
-                // list.
+                // first pass, and its percentage and bar run over that list's row count.
                 taInventoryWHList.Fill(dsUpdateData.InventoryWHList);
+                TotRecords = dsUpdateData.InventoryWHList.Rows.Count;
+                Invoke(new MethodInvoker(() => pgbWHQty.MaxValue = TotRecords));
                 CCNumber = 0;
                 Percentage = 0;
                 foreach (System.Data.DataRow rowUpd in dsUpdateData.InventoryWHList.Rows)
@@ -522,9 +541,8 @@ namespace CalbeTro
                     CCNumber++;
 
                     Percentage = (int)(((float)CCNumber / (float)TotRecords) * 100);
+                    Invoke(new MethodInvoker(() => pgbWHQty.Value = CCNumber));
                     worker.ReportProgress(Percentage);
-
-                    pgbWHQty.Value = CCNumber;
                 }
 
             }
@@ -826,9 +844,11 @@ namespace CalbeTro
                         }
                     }
                 }
-                // This runs for every selected row, whether or not any of the three flags caused a
-                // payment insert.
-                NumberPool.SetAsUsedPoolNumber(PoolField, NumberPool.NumberType.Receipt);
+                // The receipt number is used only when one of the three flags inserted a payment.
+                if (Cash || CCard || EFT)
+                {
+                    NumberPool.SetAsUsedPoolNumber(PoolField, NumberPool.NumberType.Receipt);
+                }
             }
 
         }

@@ -58,9 +58,8 @@ namespace CalbeTro
         private void bbtnInvoice_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
 
-            // Uses SelectedRow, which is shared by every grid on this form. It reflects the row
-            // last focused or clicked in any of them, not necessarily in this grid.
-            var _invoice = gvPaymentNotInJournal.GetRowCellValue(SelectedRow, "InvoiceNumber");
+            // The row is this grid's focused row, not SelectedRow, which every grid on the form sets.
+            var _invoice = gvPaymentNotInJournal.GetRowCellValue(gvPaymentNotInJournal.FocusedRowHandle, "InvoiceNumber");
 
             // "NONE" and "0" mark rows with no invoice to open.
             if (_invoice.ToString() != "NONE" && _invoice.ToString() != "0")
@@ -92,7 +91,7 @@ namespace CalbeTro
         private void bbtnCustomer_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
 
-            var _Customer = gvPaymentNotInJournal.GetRowCellValue(SelectedRow, "CustomerNumber");
+            var _Customer = gvPaymentNotInJournal.GetRowCellValue(gvPaymentNotInJournal.FocusedRowHandle, "CustomerNumber");
 
             MelvinixCore.clsFormView.ViewCustomer(_Customer.ToString());
 
@@ -149,7 +148,7 @@ namespace CalbeTro
 
         private void bbtnShowInvoiceINIP_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            var _invoice = gvINIP.GetRowCellValue(SelectedRow, "InvNo");
+            var _invoice = gvINIP.GetRowCellValue(gvINIP.FocusedRowHandle, "InvNo");
 
             if (_invoice.ToString() != "NONE" && _invoice.ToString() != "0")
             {
@@ -207,7 +206,7 @@ namespace CalbeTro
 
                 try
                 {
-                    _i = 1;
+                    _i = 0;
                     FDB = new MelvinixDataContext();
 
                     switch (CO)
@@ -236,15 +235,12 @@ namespace CalbeTro
 
                                 _i = _i + 1;
 
-                                // Percentage of lines done, e.g. _i = 51 of 200 lines gives 25. _i
-                                // starts at 1 before the loop, so the count runs one ahead of the
-                                // lines processed.
+                                // Percentage of lines done, e.g. _i = 51 of 200 lines gives 25.
                                 intIntegerPercentage = (int)(((float)_i / (float)INVL.Count) * 100);
 
                                 worker.ReportProgress(intIntegerPercentage);
-                                // The lambda captures _i itself, so by the time the UI thread runs
-                                // it the value may already have moved further on.
-                                pgbProcessList.BeginInvoke(new MethodInvoker(() => PBProcessValue(_i)));
+                                // Invoke waits for the UI thread, so the bar shows _i as it is now.
+                                pgbProcessList.Invoke(new MethodInvoker(() => PBProcessValue(_i)));
                                 
                             }
 
@@ -261,7 +257,7 @@ namespace CalbeTro
                 catch (Exception)
 
                 {
-
+                    throw;
 
 
                 }
@@ -283,6 +279,10 @@ namespace CalbeTro
         {
             btnUpdateCosting.Enabled = true;
             ppCosting.Visible = false;
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message, "Update Costing", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
 
@@ -369,22 +369,21 @@ namespace CalbeTro
         {
             string Incremented = "";
 
-            // Splits the input into alternating runs of non-digits and digits, e.g. "INV0099"
-            // gives ["INV", "0099"].
-            string[] substrings = Regex.Matches(input, @"\D+|\d+")
-                .Cast<Match>()
+            // Splits the input into its leading non-digits, which may be none, and the first run of
+            // digits, e.g. "INV0099" gives ["INV", "0099"] and "0099" gives ["", "0099"].
+            string[] substrings = Regex.Match(input, @"^(\D*)(\d+)").Groups
+                .Cast<Group>()
+                .Skip(1)
                 .Select(m => m.Value)
                 .ToArray();
 
-            // substrings[1] must be the first digit run, so the input has to start with a
-            // non-digit prefix followed by digits, e.g. "INV0099". An all-digit or digit-first
-            // input, or one with no digits, fails here or parses the wrong run.
+            // An input with no digits fails here.
             int a = Convert.ToInt32(substrings[1]);
 
             a ++;
-            // Leading zeros are not kept and any text after the first digit run is dropped:
-            // "INV0099" becomes "INV100", and "R12A" becomes "R13".
-            Incremented = substrings[0] + a.ToString();
+            // The number keeps the width of its digit run, and any text after it is dropped:
+            // "INV0099" becomes "INV0100", and "R12A" becomes "R13".
+            Incremented = substrings[0] + a.ToString().PadLeft(substrings[1].Length, '0');
 
 
 

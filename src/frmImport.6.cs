@@ -223,7 +223,7 @@ namespace CalbeTro
 
         private void bbtnInventory_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            String PartNumber = gvWHB.GetRowCellValue(this.SelectedRow, "Itemcode").ToString();
+            String PartNumber = gvWHB.GetRowCellValue(gvWHB.FocusedRowHandle, "Itemcode").ToString();
             MelvinixCore.clsFormView.ViewInventory(PartNumber);
         }
         /// <summary>
@@ -254,7 +254,7 @@ namespace CalbeTro
 
                 try
                 {
-                    i = 1;
+                    i = 0;
                     using (var FDB = new MelvinixDataContext())
                     {
                         foreach (var item in WBEProcessList)
@@ -264,7 +264,7 @@ namespace CalbeTro
                                 {
                                     // The lambda captures i itself, not a copy. The text shows
                                     // whatever value i holds when the UI thread runs the delegate.
-                                    CounterProcess(i.ToString() + " of " + WBEProcessList.Count().ToString());
+                                    CounterProcess((i + 1).ToString() + " of " + WBEProcessList.Count().ToString());
                                 }));
 
                             // Creates a zero-quantity row for the item in the target warehouse
@@ -355,7 +355,7 @@ namespace CalbeTro
                 }
                 catch (Exception)
                 {
-
+                    throw;
 
                 }
 
@@ -377,6 +377,10 @@ namespace CalbeTro
             btnGetOrdersGRV_Click(null, null);
             btnProcessList.Enabled = true;
             progressPanel1.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -463,11 +467,10 @@ namespace CalbeTro
             LoadGroupsCombo();
             LoadTypesCombo();
             LoadBrandsCombo();
-            // The filters start as the current text of each combo, which after loading is the "*"
-            // entry.
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            // The filters start as the text of each combo, which after loading is the "*" entry.
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
         }
 
         /// <summary>
@@ -561,7 +564,7 @@ namespace CalbeTro
         /// </summary>
         private void cmbGroups_Closed(object sender, ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
+            Grp = cmbGroups.Text;
             Tpe = "*";
             Brn = "*";
             if (Grp == "*")
@@ -577,8 +580,8 @@ namespace CalbeTro
 
         private void cmbTypes_Closed(object sender, ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
             // An empty text is treated the same as "*".
             if (Tpe == "*" || Tpe == "")
             {
@@ -597,14 +600,14 @@ namespace CalbeTro
                 ListBrandsByType(Tpe);
             }
             // The brand is read after the reload, which may have reset it to "*".
-            Brn = cmbBrands.SelectedText;
+            Brn = cmbBrands.Text;
         }
 
         private void cmbBrands_Closed(object sender, ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
             // A brand narrows the type list only while no type is chosen. Once a type is set,
             // choosing a brand changes no list.
             if (Tpe == "*" || Tpe == "")
@@ -712,7 +715,7 @@ namespace CalbeTro
 
         private void bbtnItemCostAdj_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            String PartNumber = gvCostAdjust.GetRowCellValue(this.SelectedRow, "ItemCode").ToString();
+            String PartNumber = gvCostAdjust.GetRowCellValue(gvCostAdjust.FocusedRowHandle, "ItemCode").ToString();
             MelvinixCore.clsFormView.ViewInventory(PartNumber);
         }
 

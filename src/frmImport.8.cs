@@ -100,7 +100,7 @@ namespace CalbeTro
 
         private void bbtn2in1Invoice_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            var _invoice = gv2in1TransactionDetail.GetRowCellValue(SelectedRow, "InvoiceNumber");
+            var _invoice = gv2in1TransactionDetail.GetRowCellValue(gv2in1TransactionDetail.FocusedRowHandle, "InvoiceNumber");
 
             if (_invoice.ToString() != "NONE" && _invoice.ToString() != "0")
             {
@@ -110,7 +110,7 @@ namespace CalbeTro
 
         private void bbtn2in1Cust_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            var _Customer = gv2in1TransactionDetail.GetRowCellValue(SelectedRow, "Client");
+            var _Customer = gv2in1TransactionDetail.GetRowCellValue(gv2in1TransactionDetail.FocusedRowHandle, "Client");
 
             MelvinixCore.clsFormView.ViewCustomer(_Customer.ToString());
         }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
+using System.Globalization;
 using Microsoft.VisualBasic;
 using CalbeTro.dsMainTableAdapters;
 using System.ComponentModel;
@@ -66,7 +67,7 @@ namespace CalbeTro
                     ElapsedStartTimeSupp = DateTime.Now;
 
                 double Diff = ((double)DateTime.Now.Subtract(ElapsedStartTimeSupp).Ticks / TimeSpan.TicksPerMinute) / Elapsed;
-                this.lblTimeRemainingSupp.Text = (pgbSupp.Maximum - pgbSupp.Value) + " Minute(s) Remaining ...";
+                this.lblTimeRemainingSupp.Text = System.Math.Round(Diff * (100 - Elapsed), 1) + " Minute(s) Remaining ...";
             }
             else
                 this.lblTimeRemainingSupp.Text = "";
@@ -81,11 +82,11 @@ namespace CalbeTro
             double Elapsed = 100 * pgbWHQty.Value / pgbWHQty.Maximum;
             if (Elapsed > 0)
             {
-                if (ElapsedStartTimeSupp == DateTime.MinValue)
-                    ElapsedStartTimeSupp = DateTime.Now;
-                double Diff = ((double)DateTime.Now.Subtract(ElapsedStartTimeSupp).Ticks / TimeSpan.TicksPerMinute) / Elapsed;
+                if (ElapsedStartTime == DateTime.MinValue)
+                    ElapsedStartTime = DateTime.Now;
+                double Diff = ((double)DateTime.Now.Subtract(ElapsedStartTime).Ticks / TimeSpan.TicksPerMinute) / Elapsed;
                 btnResetQty.Visible = false;
-                lblElapsedTimeInv.Text = (pgbWHQty.Maximum - pgbWHQty.Value) + " Minute(s) Remaining ...";
+                lblElapsedTimeInv.Text = System.Math.Round(Diff * (100 - Elapsed), 1) + " Minute(s) Remaining ...";
             }
             else
                 this.lblElapsedTimeInv.Text = "";
@@ -157,6 +158,9 @@ namespace CalbeTro
 
 
                                 decimal exclusive = nett;
+                                // Amounts and dates go into the SQL text below in invariant form, whatever
+                                // the machine's regional settings.
+                                string exclusiveText = exclusive.ToString(CultureInfo.InvariantCulture);
 
                                 var users = context.Users.FirstOrDefault(c => c.UserName.ToLower().Contains("support"));
                                 int userID;
@@ -211,7 +215,7 @@ namespace CalbeTro
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Item] (AccountType,AccountNumber,TransType,DocumentNumber,DocDate,ItemCode,Description,UnitPrice,Qty,Total,VAT,Sinc)" +
                                                                     "VALUES ('" + ledger + "','" + SqlText(accouNumber) + "', 'DN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
                                                                     "'" + SqlText(rparam.DNMid) + "', " +
-                                                                    "'DEPOSIT BALANCE FROM RECEIPT NO. " + SqlText(newRow.RECNO) + "','" + exclusive + "','" + 1 + "','" + exclusive + "',0, 'False')");
+                                                                    "'DEPOSIT BALANCE FROM RECEIPT NO. " + SqlText(newRow.RECNO) + "','" + exclusiveText + "','" + 1 + "','" + exclusiveText + "',0, 'False')");
 
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Item] (AccountType,AccountNumber,TransType,DocumentNumber,DocDate,ItemCode,Description,UnitPrice,Qty,Total,VAT,Sinc)" +
                                                                     "VALUES ('" + ledger + "','" + SqlText(accouNumber) + "', 'DN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
@@ -220,8 +224,8 @@ namespace CalbeTro
 
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Debtor] (TransType,YearNumber,MonthNumber,DocumentNumber,TransDate,CustomerNumber," +
                                     "CoNo,ExclBased,BaseValue,InclBased,ItemExclBased,ExclBased2,ExclBased3,ExclBased4,ItemInclBased,InclBased2,InclBased3,InclBased4) " +
-                                    "VALUES ('IN','" + transactionDate.Year + "','" + transactionDate.Month + "','" + SqlText(newRow.InvoiceNo) + "', '" + transactionDate + "','" + SqlText(customerNumber) + "'," +
-                                    "'master','" + exclusive + "','" + exclusive + "','" + exclusive + "','" + exclusive + "',0,0,0,'" + exclusive + "',0,0,0)");
+                                    "VALUES ('IN','" + transactionDate.Year + "','" + transactionDate.Month + "','" + SqlText(newRow.InvoiceNo) + "', '" + transactionDate.ToString("s") + "','" + SqlText(customerNumber) + "'," +
+                                    "'master','" + exclusiveText + "','" + exclusiveText + "','" + exclusiveText + "','" + exclusiveText + "',0,0,0,'" + exclusiveText + "',0,0,0)");
 
 
                             }
@@ -246,6 +250,9 @@ namespace CalbeTro
 
 
                                 decimal exclusive = -nett;
+                                // Amounts and dates go into the SQL text below in invariant form, whatever
+                                // the machine's regional settings.
+                                string exclusiveText = exclusive.ToString(CultureInfo.InvariantCulture);
 
                                 var users = context.Users.FirstOrDefault(c => c.UserName.ToLower().Contains("support"));
                                 int userID;
@@ -300,7 +307,7 @@ namespace CalbeTro
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Item] (AccountType,AccountNumber,TransType,DocumentNumber,DocDate,ItemCode,Description,UnitPrice,Qty,Total,VAT,Sinc)" +
                                                                     "VALUES ('" + ledger + "','" + SqlText(accouNumber) + "', 'CN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
                                                                     "'" + SqlText(rparam.CreditDesc2) + "', " + "'DEPOSIT BALANCE FROM RECEIPT NO. " + SqlText(newRow.RECNO) + "', " +
-                                                                    "'" + exclusive + "','" + 1 + "', '" + exclusive + "', 0, 'False')");
+                                                                    "'" + exclusiveText + "','" + 1 + "', '" + exclusiveText + "', 0, 'False')");
 
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Item] (AccountType,AccountNumber,TransType,DocumentNumber,DocDate,ItemCode,Description,UnitPrice,Qty,Total,VAT,Sinc)" +
                                                                     "VALUES ('" + ledger + "','" + SqlText(accouNumber) + "', 'CN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
@@ -310,9 +317,9 @@ namespace CalbeTro
                                     "CoNo,ExclBased,BaseValue,InclBased,ItemExclBased,ExclBased2,ExclBased3,ExclBased4,ItemInclBased,InclBased2,InclBased3,InclBased4) " +
                                     "VALUES ('CN','" + transactionDate.Year + "','" + transactionDate.Month + "','" +
                                     SqlText(newRow.InvoiceNo) + "'," + "'" +
-                                    transactionDate + "','" + SqlText(customerNumber) + "'," +
-                                    "'" + "master" + "','" + exclusive + "','" + exclusive + "','" +
-                                    exclusive + "','" + exclusive + "',0,0,0,'" + exclusive + "',0,0,0)");
+                                    transactionDate.ToString("s") + "','" + SqlText(customerNumber) + "'," +
+                                    "'" + "master" + "','" + exclusiveText + "','" + exclusiveText + "','" +
+                                    exclusiveText + "','" + exclusiveText + "',0,0,0,'" + exclusiveText + "',0,0,0)");
 
                             }
 
@@ -333,7 +340,7 @@ namespace CalbeTro
                 if (ElapsedStartTime == DateTime.MinValue)
                     ElapsedStartTime = DateTime.Now;
                 double Diff = DateTime.Now.Subtract(ElapsedStartTime).TotalMinutes / Elapsed;
-                    this.lblTimeRemaining.Text = (pgbSales.Maximum - pgbSales.Value) + " Minute(s) Remaining ...";
+                    this.lblTimeRemaining.Text = System.Math.Round(Diff * (100 - Elapsed), 1) + " Minute(s) Remaining ...";
             }
             else
                 this.lblTimeRemaining.Text = "";

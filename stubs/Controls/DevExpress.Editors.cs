@@ -727,8 +727,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// A combo box over Properties.Items. SelectedText is the current item's text; Closed is raised
-    /// when the list closes, or by ClosePopup().
+    /// A combo box over Properties.Items. Closed is raised when the list closes, or by ClosePopup().
     /// </summary>
     public class ComboBoxEdit : ComboBox
     {
@@ -757,11 +756,6 @@ namespace DevExpress.XtraEditors
                     Text = Convert.ToString(value);
                 }
             }
-        }
-
-        public new string SelectedText
-        {
-            get { return SelectedIndex >= 0 ? GetItemText(SelectedItem) : Text; }
         }
 
         public void ClosePopup()
@@ -947,8 +941,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// A painted bar with its Text in the middle. Position (EditValue) is kept within 0..Maximum, and
-    /// may be set from a worker thread: the repaint is posted to the UI thread.
+    /// A painted bar with its Text in the middle. Position (EditValue) is kept within 0..Maximum.
     /// </summary>
     public class ProgressBarControl : Control
     {
@@ -979,15 +972,8 @@ namespace DevExpress.XtraEditors
             get { return base.Text; }
             set
             {
-                if (InvokeRequired)
-                {
-                    BeginInvoke((MethodInvoker)(() => base.Text = value));
-                }
-                else
-                {
-                    base.Text = value;
-                    Invalidate();
-                }
+                base.Text = value;
+                Invalidate();
             }
         }
 

@@ -50,8 +50,7 @@ namespace AC.ExtendedRenderer.Navigator
 namespace AC.ExtendedRenderer.Toolkit
 {
     /// <summary>
-    /// A painted bar with its DisplayText in the middle. Value is kept within 0..MaxValue, and it
-    /// may be set from a worker thread: the repaint is posted to the UI thread.
+    /// A painted bar with its DisplayText in the middle. Value is kept within 0..MaxValue.
     /// </summary>
     public class KryptonProgressBar : Control
     {
@@ -115,18 +114,10 @@ namespace StandIn
 {
     internal static class Painting
     {
-        /// <summary>Invalidates the control on its own thread; nothing to do before it has a window.</summary>
+        /// <summary>Invalidates the control; nothing to do before it has a window.</summary>
         internal static void Repaint(Control control)
         {
-            if (!control.IsHandleCreated)
-            {
-                return;
-            }
-            if (control.InvokeRequired)
-            {
-                control.BeginInvoke((MethodInvoker)control.Invalidate);
-            }
-            else
+            if (control.IsHandleCreated)
             {
                 control.Invalidate();
             }

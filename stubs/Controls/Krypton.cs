@@ -177,23 +177,6 @@ namespace ComponentFactory.Krypton.Toolkit
 
         public LabelValues Values { get; }
         public PaletteContent StateNormal { get; } = new PaletteContent();
-
-        /// <summary>The jobs set the text from worker threads: it is posted to the UI thread.</summary>
-        public override string Text
-        {
-            get { return base.Text; }
-            set
-            {
-                if (InvokeRequired)
-                {
-                    BeginInvoke((MethodInvoker)(() => base.Text = value));
-                }
-                else
-                {
-                    base.Text = value;
-                }
-            }
-        }
     }
 
     public class KryptonCheckBox : CheckBox

@@ -147,7 +147,7 @@ namespace CalbeTro.Tests
         }
 
         [Fact]
-        public void InvoicePaymentTakesCashBeforeCardBeforeEftAndAnUnflaggedRowOnlyUsesItsReceipt()
+        public void InvoicePaymentTakesCashBeforeCardBeforeEftAndAnUnflaggedRowUsesNoReceipt()
         {
             SeedInvoicesNotInPayments(("I1", "Cash"), ("I2", "Credit Card"), ("I3", "EFT"), ("I4", "Account"));
             using (frmImport form = FormHarness.OpenOn(4, "xtraTabControl1", "xtraTabPage1"))
@@ -165,7 +165,7 @@ namespace CalbeTro.Tests
 
                 Assert.Equal("I1|REC1001|115|0|0,I2|REC1002|0|115|0,I3|REC1003|0|0|115",
                     Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS('|', InvoiceNumber, Receipt_Number, Cash, CreditCard, BankTransfer) ORDER BY InvoiceNumber) FROM Payment"));
-                Assert.Equal("REC1001,REC1002,REC1003,REC1004",
+                Assert.Equal("REC1001,REC1002,REC1003",
                     Db.Scalar("SELECT GROUP_CONCAT(ItemNumber ORDER BY PoolID) FROM NumberPool WHERE Used = 1"));
             }
         }

@@ -17,6 +17,8 @@ namespace CalbeTro.Tests
     {
         public static frmImport Open()
         {
+            // As under a debugger on .NET: a control touched off its own thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             frmImport form = new frmImport();
             form.Show();
             Application.DoEvents();

@@ -34,7 +34,8 @@ namespace CalbeTro.Tests
         private static void RunWorkerJob(frmImport form, string button, string worker)
         {
             FormHarness.Answering(DialogResult.Yes, () => form.Get<KryptonButton>(button).PerformClick());
-            FormHarness.WaitFor(() => !form.Get<BackgroundWorker>(worker).IsBusy && form.Get<KryptonProgressBar>("pgbWHQty").DisplayText == "Completed");
+            FormHarness.WaitFor(() => !form.Get<BackgroundWorker>(worker).IsBusy);
+            Assert.Equal("Completed", form.Get<KryptonProgressBar>("pgbWHQty").DisplayText);
         }
 
         private static void RunWorkerJob(string button, string worker)
@@ -102,7 +103,12 @@ namespace CalbeTro.Tests
                 new DateTime(2025, 5, 3), new DateTime(2026, 3, 15));
             Db.Exec("INSERT INTO GRVLine (GRVNumber, PartNumber, Quantity, UnitCost, Warehouse) VALUES ('G1', 'P1', 5, 8, 'WH2'), ('G2', 'P1', 4, 9, 'WH2')");
 
-            RunWorkerJob("btnUpdateWHqty", "BGWWareHouseQty");
+            using (frmImport form = OpenInventoryTab(0))
+            {
+                // A second press while the run is busy starts nothing.
+                form.Get<KryptonButton>("btnUpdateWHqty").PerformClick();
+                RunWorkerJob(form, "btnUpdateWHqty", "BGWWareHouseQty");
+            }
 
             string[] wh1 = { "ValCostIntern02", "QtySellPeriod02", "AmountSellPeriod02", "CostPeriod02" };
             Assert.Equal(new[] { 20.0, 2, 6 }, new[] { Num("InventoryWarehouse", "WareHouse = 'WH2'", "ValCost02"), Num("InventoryWarehouse", "WareHouse = 'WH2'", "QtySell02"),

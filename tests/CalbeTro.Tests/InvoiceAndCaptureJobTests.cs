@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using AC.ExtendedRenderer.Navigator;
@@ -124,27 +125,38 @@ namespace CalbeTro.Tests
             using (frmImport form = FormHarness.OpenOn(6))
             {
                 GridView gv = form.Get<GridView>("gvDebtorTransactions");
-                form.Get<TextEdit>("txtDefaultReceiptNumber").Text = "R100";
-                form.Get<TextEdit>("txtDefaultInvoiceNumber").Text = "INV900";
+                // Numbers keep their zeros, and a number may be all digits.
+                form.Get<TextEdit>("txtDefaultReceiptNumber").Text = "00100";
+                form.Get<TextEdit>("txtDefaultInvoiceNumber").Text = "INV0900";
                 form.Get<DateEdit>("dtpDebtorsDate").EditValue = Day;
                 form.Press("btnInsertDebtorsRecord");
                 form.Press("btnRemoveDebtorsRecord");
                 Assert.Equal(0, gv.RowCount);
 
-                Capture(form, DataUpdate.PaymentType.AccountInvoice, 60);
+                Capture(form, DataUpdate.PaymentType.AccountInvoice, 60.5);
                 gv.SetRowCellValue(0, "CreditCard", 40.0);
-                Assert.Equal(new object[] { "R101", "C1", "AccountInvoice", 100.0, true, false },
+                Assert.Equal(new object[] { "00101", "C1", "AccountInvoice", 100.5, true, false },
                     new[] { "ReceiptNumber", "CustomerNumber", "PaymentType", "Total", "CreateInvoice", "CreateCreditNote" }.Select(f => gv.GetRowCellValue(0, f)));
-                Assert.Equal("R102|INV902", form.Get<TextEdit>("txtDefaultReceiptNumber").Text + "|" + form.Get<TextEdit>("txtDefaultInvoiceNumber").Text);
+                Assert.Equal("00102|INV0902", form.Get<TextEdit>("txtDefaultReceiptNumber").Text + "|" + form.Get<TextEdit>("txtDefaultInvoiceNumber").Text);
 
-                form.Press("btnPost");
+                // Posted on a machine with day-first dates and a decimal comma.
+                CultureInfo culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    form.Press("btnPost");
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = culture;
+                }
 
                 Assert.Equal(true, gv.GetRowCellValue(0, "Posted"));
-                Assert.Equal("C1|Alpha Traders|04/01|INV500|Invoice|115.0000|15.0000|100.0000|R101|3|7|5000.0000|2024-03-05",
+                Assert.Equal("C1|Alpha Traders|04/01|INV500|Invoice|115.5800|15.0800|100.5000|00101|3|7|5000.0000|2024-03-05",
                     Rows("SELECT GROUP_CONCAT(CONCAT_WS('|', CustomerNumber, CustomerName, AccountNumber, DocumentNumber, TransactionType, Amount, VAT, Exclusive, RECNO, TillNumber, UserId, ApprovedLimit, DATE(JournalDate))) FROM Journal"));
-                Assert.Equal("DN INV500 DNL 0.0000,DN INV500 DNM 100.0000,DN INV500 DNR 0.0000",
+                Assert.Equal("DN INV500 DNL 0.0000,DN INV500 DNM 100.5000,DN INV500 DNR 0.0000",
                     Rows("SELECT GROUP_CONCAT(CONCAT_WS(' ', TransType, DocumentNumber, ItemCode, Total) ORDER BY ID) FROM Item"));
-                Assert.Equal("IN|INV500|C1|100.0000", Rows("SELECT GROUP_CONCAT(CONCAT_WS('|', TransType, DocumentNumber, CustomerNumber, ExclBased)) FROM Debtor"));
+                Assert.Equal("IN|INV500|C1|100.5000|2024-03-05", Rows("SELECT GROUP_CONCAT(CONCAT_WS('|', TransType, DocumentNumber, CustomerNumber, ExclBased, DATE(TransDate))) FROM Debtor"));
             }
         }
 

@@ -25,13 +25,15 @@ namespace CalbeTro.Tests
             Db.Exec("UPDATE Parameters SET PerStartThis01 = @p0, PerStartLast01 = @p1", FirstPeriodThis, FirstPeriodThis.AddYears(-1));
         }
 
-        private static void Run(string button, string worker, string label, string bar)
+        /// <summary>Runs a rebuild to its end; returns its closing label, "Completed" or the error.</summary>
+        private static string Run(string button, string worker, string label, string bar, string outcome = "Completed")
         {
             using (frmImport form = FormHarness.Open())
             {
                 FormHarness.Answering(DialogResult.Yes, () => form.Get<KryptonButton>(button).PerformClick());
-                FormHarness.WaitFor(() => !form.Get<BackgroundWorker>(worker).IsBusy && form.Get<KryptonLabel>(label).Text == "Completed");
-                Assert.Equal("Completed", form.Get<KryptonProgressBar>(bar).DisplayText);
+                FormHarness.WaitFor(() => !form.Get<BackgroundWorker>(worker).IsBusy);
+                Assert.Equal(outcome, form.Get<KryptonProgressBar>(bar).DisplayText);
+                return form.Get<KryptonLabel>(label).Text;
             }
         }
 
@@ -78,7 +80,7 @@ namespace CalbeTro.Tests
             Invoice("C2", DateTime.Today.AddDays(-45), 200);
             Invoice("C2", DateTime.Today.AddDays(-100), 70);
 
-            Run("btnUpdateSalesTY", "BGWLoadCustomers", "lblUpdateCustInfo", "pgbSales");
+            Assert.Equal("Completed", Run("btnUpdateSalesTY", "BGWLoadCustomers", "lblUpdateCustInfo", "pgbSales"));
 
             Assert.Equal(900m, Value("Customer", "CustomerNumber", "C1", "SalesThis03"));
             Assert.Equal(650m, Value("Customer", "CustomerNumber", "C1", "BalanceThis03"));
@@ -118,6 +120,16 @@ namespace CalbeTro.Tests
         }
 
         [Fact]
+        public void CustomerDocumentPastThisYearsTwelvePeriodsStopsTheRunWithTheDatabaseError()
+        {
+            Seed("Customer", "InvoiceHeader", "CreditNoteHeader", "Payment", "Journal");
+            Db.Exec("INSERT INTO Customer (CustomerNumber) VALUES ('C1')");
+            Invoice("C1", FirstPeriodThis.AddMonths(13), 100);
+
+            Assert.Contains("SalesThis14", Run("btnUpdateSalesTY", "BGWLoadCustomers", "lblUpdateCustInfo", "pgbSales", "Failed"));
+        }
+
+        [Fact]
         public void UpdateSupplierDataRebuildsPurchasesBalancesAndAgeing()
         {
             Seed("Supplier", "AccountsPayable", "SupplierJournal");
@@ -128,7 +140,7 @@ namespace CalbeTro.Tests
             Payable("S2", Recent, 500, 575, true);
             Payable("S2", DateTime.Today.AddDays(-45), 0, 60, true);
 
-            Run("btnUpdateSupp", "BGWLoadSuppliers", "lblUpdateSuppInfo", "pgbSupp");
+            Assert.Equal("Completed", Run("btnUpdateSupp", "BGWLoadSuppliers", "lblUpdateSuppInfo", "pgbSupp"));
 
             Assert.Equal(1000m, Value("Supplier", "SupplierNumber", "S1", "SalesThis03"));
             Assert.Equal(800m, Value("Supplier", "SupplierNumber", "S1", "BalanceThis03"));

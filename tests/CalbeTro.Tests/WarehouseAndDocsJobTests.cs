@@ -160,6 +160,8 @@ namespace CalbeTro.Tests
             {
                 ComboBoxEdit groups = form.Get<ComboBoxEdit>("cmbGroups");
                 groups.SelectedIndex = 1;
+                // The group is read from the box whatever part of its text is highlighted.
+                groups.SelectionLength = 0;
                 groups.ClosePopup();
                 Assert.Equal(new object[] { "*", "T1", "T2" }, form.Get<ComboBoxEdit>("cmbTypes").Properties.Items.ToArray());
                 ComboBoxEdit brands = form.Get<ComboBoxEdit>("cmbBrands");
@@ -171,7 +173,7 @@ namespace CalbeTro.Tests
                 ComboBoxEdit types = form.Get<ComboBoxEdit>("cmbTypes");
                 types.SelectedIndex = 1;
                 types.ClosePopup();
-                Assert.Equal("*", brands.SelectedText);
+                Assert.Equal("*", brands.Text);
 
                 form.Get<DateEdit>("dteFromCostAdj").EditValue = Day;
                 GetItems(form);
