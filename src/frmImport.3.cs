@@ -146,8 +146,8 @@ namespace CalbeTro
 
                     Count = Count + 1;
                     // TotRecordsSupp has to be set to the AccountsPayable row count before this
-                    // method runs. With zero rows the loop body never executes, so there is no division
-                    // by zero.
+                    // method runs. With zero rows the loop body never executes, so there is no
+                    // division by zero.
                     PercentComplete = (int)((float)Count / (float)TotRecordsSupp * 100);
 
                     Invoke(new MethodInvoker(() => pgbSupp.Value = Count));

@@ -105,7 +105,7 @@ namespace CalbeTro.Tests
             Invoice("C1", FirstPeriodThis.AddMonths(months).AddDays(9), 100);
             CreditNote("C1", FirstPeriodThis.AddMonths(months).AddDays(9), 30);
 
-            Run("btnUpdateSalesTY", "BGWLoadCustomers", "lblUpdateCustInfo", "pgbSales");
+            Assert.Equal("Completed", Run("btnUpdateSalesTY", "BGWLoadCustomers", "lblUpdateCustInfo", "pgbSales"));
 
             if (period == null)
             {
@@ -165,7 +165,7 @@ namespace CalbeTro.Tests
             Payable("S1", FirstPeriodThis.AddMonths(-25), 5, 0, false);
             Db.Exec("INSERT INTO SupplierJournal (SupplierNumber, JournalDate, TransactionType, Amount) VALUES ('S1', @p0, 'Payment', 3)", FirstPeriodThis.AddMonths(-20));
 
-            Run("btnUpdateSupp", "BGWLoadSuppliers", "lblUpdateSuppInfo", "pgbSupp");
+            Assert.Equal("Completed", Run("btnUpdateSupp", "BGWLoadSuppliers", "lblUpdateSuppInfo", "pgbSupp"));
 
             Assert.Equal(15m, Value("Supplier", "SupplierNumber", "S1", "SalesLast01"));
             Assert.Equal(12m, Value("Supplier", "SupplierNumber", "S1", "BalanceLast01"));
