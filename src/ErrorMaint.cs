@@ -25,8 +25,7 @@ namespace CalbeTro
                  c = (from CCVE in dc.CCVACCPayableErrorAmounts
                                   select CCVE).ToList();
             }
-            List<CCVACCPayableErrorAmount> result = c;
-            return result;
+            return c;
         }
         /// <summary>
         /// Sets OtherDebit to Amount on every payable matching both supplier and credit-note
@@ -71,22 +70,20 @@ namespace CalbeTro
             List<GRVNotINACCP> c = new List<GRVNotINACCP>();
             using (CustomersDataContext dc = new CustomersDataContext())
             {
-                c = (from CCVE in dc.GRVNotINACCPs
-                     select CCVE).ToList();
+                c = (from x in dc.GRVNotINACCPs
+                     select x).ToList();
             }
-            List<GRVNotINACCP> result = c;
-            return result;
+            return c;
         }
         public static List<GRVNOTinSupJournal> GetGRVSupJError()
         {
             List<GRVNOTinSupJournal> c = new List<GRVNOTinSupJournal>();
             using (CustomersDataContext dc = new CustomersDataContext())
             {
-                c = (from CCVE in dc.GRVNOTinSupJournals
-                     select CCVE).ToList();
+                c = (from x in dc.GRVNOTinSupJournals
+                     select x).ToList();
             }
-            List<GRVNOTinSupJournal> result = c;
-            return result;
+            return c;
         }
         /// <summary>
         /// Returns null when no receipt has this number, because FirstOrDefault replaces the empty
@@ -129,11 +126,10 @@ namespace CalbeTro
             List<InvoiceNotInJournal> c = new List<InvoiceNotInJournal>();
             using (CustomersDataContext dc = new CustomersDataContext())
             {
-                c = (from CCVE in dc.InvoiceNotInJournals
-                     select CCVE).ToList();
+                c = (from x in dc.InvoiceNotInJournals
+                     select x).ToList();
             }
-            List<InvoiceNotInJournal> result = c;
-            return result;
+            return c;
         }
         /// <summary>
         /// Returns null when no invoice matches, the same as GetGRV.
@@ -156,11 +152,10 @@ namespace CalbeTro
             List<InvoiceNotInPayment> c = new List<InvoiceNotInPayment>();
             using (CustomersDataContext dc = new CustomersDataContext())
             {
-                c = (from CCVE in dc.InvoiceNotInPayments
-                     select CCVE).ToList();
+                c = (from x in dc.InvoiceNotInPayments
+                     select x).ToList();
             }
-            List<InvoiceNotInPayment> result = c;
-            return result;
+            return c;
         }
         /// <summary>
         /// The InvoiceNotInPayment rows in the grid's shape; a null payment-type flag counts as false.

@@ -14,7 +14,7 @@ namespace CalbeTro.Tests
             Db.Clear("Codes");
             Db.Exec("INSERT INTO Codes (CodeType, Description) VALUES ('GROUP', 'A'), ('GROUP', 'B'), ('TYPE', 'X')");
 
-            Assert.Equal(new[] { "GROUP", "TYPE" }, clsMaintenancecs.GetCodeTypes().OrderBy(x => x));
+            Assert.Equal(new[] { "GROUP", "TYPE" }, clsMaintenance.GetCodeTypes().OrderBy(x => x));
         }
     }
 }

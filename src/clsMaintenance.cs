@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace CalbeTro
 {
-    public static class clsMaintenancecs
+    public static class clsMaintenance
     {
         /// <summary>
         /// Returns each distinct CodeType once, with duplicates removed by the database; the order
