@@ -23,7 +23,7 @@ namespace CalbeTro
         int SecondsRemaining = 0;
         int SecondsRemainingSupp = 0;
         string PartNumber = "";
-        public bool UpDateQty = false;
+        public bool UpdateQty = false;
         int SelectedRow = 0;
         bool Posted = false;
         MelvinixDataContext FDB = new MelvinixDataContext();
@@ -31,7 +31,7 @@ namespace CalbeTro
         List<CustListWithNames> CustList = new List<CustListWithNames>();
         CustomersDataContext CDB = new CustomersDataContext();
 
-        #region  Declrations
+        #region  Declarations
 
         bool ByBranch = false;
         List<LookupLists.BranchList> Branches = new List<LookupLists.BranchList>();
@@ -51,7 +51,7 @@ namespace CalbeTro
         List<ErrorMaint.InvNotInP> InvNIP = new List<ErrorMaint.InvNotInP>();
         List<Payment> PaymentsNotInJournals = new List<Payment>();
 
-        #endregion Declrations
+        #endregion Declarations
         PaymentsRefunds PaymentsOrRefunds = PaymentsRefunds.Payment;
         CostingOption CO = CostingOption.AVGtoLRC;
         List<InvoiceLine> INVL = new List<InvoiceLine>();
@@ -166,8 +166,7 @@ namespace CalbeTro
                 // The sales rows are loaded on the UI thread before the worker starts, and the
                 // worker then reads this filled table.
                 taUpdateSalesAll.Fill(this.dsUpdateData.UpdateSalesAll);
-                int tr = this.dsUpdateData.UpdateSalesAll.Rows.Count;
-                TotRecords = tr;
+                TotRecords = this.dsUpdateData.UpdateSalesAll.Rows.Count;
                 pgbSales.MaxValue = TotRecords;
                 pgbSales.Value = 0;
                 StartTime = DateTime.Now;
@@ -560,8 +559,7 @@ namespace CalbeTro
                 // Supplier payables are loaded here. The supplier run keeps its own total,
                 // TotRecordsSupp, so it can run beside the customer run.
                 taAccountsPayable.Fill(this.dsUpdateData.AccountsPayable);
-                int tr = this.dsUpdateData.AccountsPayable.Rows.Count;
-                TotRecordsSupp = tr;
+                TotRecordsSupp = this.dsUpdateData.AccountsPayable.Rows.Count;
                 pgbSupp.MaxValue = TotRecordsSupp;
                 pgbSupp.Value = 0;
                 StartTimeSupp = DateTime.Now;

@@ -15,7 +15,7 @@ namespace CalbeTro
 {
     public partial class frmImport : KryptonForm
     {
-        #region CustomerAgeing
+        #region Supplier and Warehouse Totals
 
         private long UpdateSuppliers(System.ComponentModel.BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e)
         {
@@ -44,9 +44,9 @@ namespace CalbeTro
                 {
                     // Columns are read by position, so the column order of the AccountsPayable
                     // table must stay as it is. A null goods, total, current or overdue value
-                    // counts as zero, but a null date or internal flag throws.
+                    // counts as zero, but a null date or international flag throws.
                     string Accnum = r.ItemArray[0].ToString();
-                    bool Intern = Convert.ToBoolean(r.ItemArray[9]);
+                    bool IsInternational = Convert.ToBoolean(r.ItemArray[9]);
                     DateTime Date = Convert.ToDateTime(r.ItemArray[2].ToString());
                     double Goods = 0;
                     if (r.ItemArray[3] != DBNull.Value) { Goods = Convert.ToDouble(r.ItemArray[3].ToString()); } else { Goods = 0; }
@@ -64,7 +64,7 @@ namespace CalbeTro
                     if (r.ItemArray[8] != DBNull.Value) { Over60 = Convert.ToDouble(r.ItemArray[8].ToString()); } else { Over60 = 0; }
 
                     string invoicedate = Date.ToShortDateString();
-                    long OriginalDate = DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Month, Date, DateTime.Now, FirstDayOfWeek.System, FirstWeekOfYear.System);
+                    long diffM = DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Month, Date, DateTime.Now, FirstDayOfWeek.System, FirstWeekOfYear.System);
                     // DiffMonth counts calendar-month boundaries from FirstPeriodThis to the
                     // document date, so the first month of the financial year gives 0 and becomes
                     // period 01. Example: FirstPeriodThis in March and an invoice in May gives
@@ -97,9 +97,9 @@ namespace CalbeTro
                                 Period = "0" + Period;
                             }
 
-                            // Internal suppliers update only the purchase column. Other suppliers
+                            // International suppliers update only the purchase column. Other suppliers
                             // update both purchase and balance for the same period.
-                            if (Intern)
+                            if (IsInternational)
                             {
                                 UpdateIntSuppPurchPriorY(Accnum, Goods, Period);
                             }
@@ -110,7 +110,7 @@ namespace CalbeTro
                         }
                         else
                         {
-                            if (Intern)
+                            if (IsInternational)
                             {
                                 UpdateIntSuppPurchPriorY(Accnum, Goods, "01");
                             }
@@ -133,7 +133,7 @@ namespace CalbeTro
                             Period = "0" + Period;
                         }
 
-                        if (Intern)
+                        if (IsInternational)
                         {
                             UpdateIntSuppPurchThisY(Accnum, Goods, Period);
                         }
@@ -164,10 +164,9 @@ namespace CalbeTro
                 PercentComplete = 0;
 
                 taSupplierJournal.Fill(dsUpdateData.SupplierJournal);
-                int i = dsUpdateData.SupplierJournal.Rows.Count;
                 // TotRecordsSupp and the progress bar maximum are reset for each phase, so the
                 // progress percentage restarts at zero for every section.
-                TotRecordsSupp = i;
+                TotRecordsSupp = dsUpdateData.SupplierJournal.Rows.Count;
                 Invoke(new MethodInvoker(() => pgbSupp.MaxValue = TotRecordsSupp));
                 Invoke(new MethodInvoker(() => pgbSupp.Value = 0));
 
@@ -179,7 +178,7 @@ namespace CalbeTro
                     // will throw. The balance is negated before it is added to the period balance.
                     double Balance = Convert.ToDouble(r.ItemArray[2].ToString());
                     string invoicedate = Date.ToShortDateString();
-                    long OriginalDate = DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Month, Date, DateTime.Now, FirstDayOfWeek.System, FirstWeekOfYear.System);
+                    long diffM = DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Month, Date, DateTime.Now, FirstDayOfWeek.System, FirstWeekOfYear.System);
                     long DiffMonth = DateAndTime.DateDiff("m", FirstPeriodThis, invoicedate, FirstDayOfWeek.System, FirstWeekOfYear.System);
 
                     string Period = "1";
@@ -248,8 +247,7 @@ namespace CalbeTro
                 int Inter = dsUpdateData.rptIntSupplierAgeing.Rows.Count;
                 // Local and international ageing rows share one progress range, so the bar reaches
                 // its maximum only after both loops finish.
-                Local = Local + Inter;
-                TotRecordsSupp = Local;
+                TotRecordsSupp = Local + Inter;
 
                 Invoke(new MethodInvoker(() => pgbSupp.MaxValue = TotRecordsSupp));
                 Invoke(new MethodInvoker(() => pgbSupp.Value = 0));
@@ -337,19 +335,19 @@ namespace CalbeTro
         {
             this.pgbWHQty.DisplayText = e.ProgressPercentage.ToString() + " %";
 
-            TimeSpan SetTimeRemaining = DateTime.Now - StartTime;
+            TimeSpan RTimeDiff = DateTime.Now - StartTime;
             // The remaining time assumes every item takes the average time so far: elapsed seconds
             // divided by items done, multiplied by items left. Example: 60 s for 10 of 40 items
             // gives 180 s. The calculation divides by pgbWHQty.Value, which the worker sets above
             // zero before it reports progress.
-            SecondsRemaining = (int)((SetTimeRemaining.TotalSeconds) / this.pgbWHQty.Value * (this.pgbWHQty.MaxValue - this.pgbWHQty.Value));
+            SecondsRemaining = (int)((RTimeDiff.TotalSeconds) / this.pgbWHQty.Value * (this.pgbWHQty.MaxValue - this.pgbWHQty.Value));
             // The TimeSpan is built from seconds only, so the Hours component drops whole days
             // when the estimate passes 24 hours.
-            TimeSpan Hours = new System.TimeSpan(0, 0, SecondsRemaining);
-            lblTimeRemaining.Text = "Time Remaining: " + Hours.Hours.ToString("00") + ":" + Hours.Minutes.ToString("00") + ":" + Hours.Seconds.ToString("00");
+            TimeSpan RemainingTime = new System.TimeSpan(0, 0, SecondsRemaining);
+            lblTimeRemaining.Text = "Time Remaining: " + RemainingTime.Hours.ToString("00") + ":" + RemainingTime.Minutes.ToString("00") + ":" + RemainingTime.Seconds.ToString("00");
 
-            TimeSpan SetTimeElapsed = DateTime.Now - ElapsedStartTime;
-            lblElapsedTimeInv.Text = "Elapsed Time: " + SetTimeElapsed.Hours.ToString("00") + ":" + SetTimeElapsed.Minutes.ToString("00") + ":" + SetTimeElapsed.Seconds.ToString("00");
+            TimeSpan ElapsedTimeDiff = DateTime.Now - ElapsedStartTime;
+            lblElapsedTimeInv.Text = "Elapsed Time: " + ElapsedTimeDiff.Hours.ToString("00") + ":" + ElapsedTimeDiff.Minutes.ToString("00") + ":" + ElapsedTimeDiff.Seconds.ToString("00");
             lblItemCode.Text = PartNumber;
         }
 

@@ -67,24 +67,23 @@ namespace CalbeTro
             DayMonthFrom = Convert.ToDateTime(DayMonthFrom.ToShortDateString() + " 00:00:01");
             DateTime LastDateMonthTo = GetLastDayOfMonth(DayMonthFrom);
             LastDateMonthTo = Convert.ToDateTime(LastDateMonthTo.ToShortDateString() + " 23:59:59");           
-            // When checked, the range runs from the picker date to now and UpDateQty is true.
+            // When checked, the range runs from the picker date to now and UpdateQty is true.
             // Otherwise it covers the month of the first financial period, from 00:00:01 on the
             // first date to 23:59:59 on the month's last day.
             if (chkUseDateFrom.Checked)
             {
                 FromDate = dtpDateFrom.Value;
                 ToDate = DateTime.Now;
-                UpDateQty = true;
+                UpdateQty = true;
             }
             else
             {
                 FromDate = DayMonthFrom;
                 ToDate = LastDateMonthTo;
-                UpDateQty = false;
+                UpdateQty = false;
             }
             taInventoryList.Fill(dsUpdateData.InventoryList);
-            int TotRecs = dsUpdateData.InventoryList.Rows.Count;
-            TotRecords = TotRecs;
+            TotRecords = dsUpdateData.InventoryList.Rows.Count;
             pgbWHQty.MaxValue = TotRecords;
             pgbWHQty.Value = 0;
             StartTime = DateTime.Now;
@@ -114,8 +113,7 @@ namespace CalbeTro
                 DateTime FirstPeriodLast = MelvinixDataLib.FinancialDL.GetFirstFinancialPeriodLast();
                 FirstPeriodLast = Convert.ToDateTime(FirstPeriodLast.ToShortDateString() + " 00:00:01");
                 taInventoryList.Fill(dsUpdateData.InventoryList);
-                int TotRecs = dsUpdateData.InventoryList.Rows.Count;
-                TotRecords = TotRecs;
+                TotRecords = dsUpdateData.InventoryList.Rows.Count;
                 pgbWHQty.MaxValue = TotRecords;
                 pgbWHQty.Value = 0;
                 StartTime = DateTime.Now;
@@ -151,7 +149,7 @@ namespace CalbeTro
             // to go. For example, 120 s spent on 40 of 200 items gives 3 s × 160 = 480 s, shown as
             // 00:08:00. The estimate reads the bar's Value, which the worker loop sets to the
             // processed count.
-            SecondsRemaining = (int)((Diff.TotalSeconds / (int)pgbWHQty.Value) * ((int)pgbWHQty.MaxValue - (int)pgbWHQty.Value));
+            SecondsRemaining = (int)((Diff.TotalSeconds / pgbWHQty.Value) * (pgbWHQty.MaxValue - pgbWHQty.Value));
             TimeSpan SecondsToFinish = new TimeSpan(0, 0, SecondsRemaining);
 
             lblTimeRemaining.Text = "Time Remaining: " + SecondsToFinish.Hours.ToString("00") + ":" + SecondsToFinish.Minutes.ToString("00") + ":" + SecondsToFinish.Seconds.ToString("00");
@@ -233,8 +231,7 @@ namespace CalbeTro
             if (result == DialogResult.Yes)
             {
                 taInventoryList.Fill(dsUpdateData.InventoryList);
-                int TotRecs = dsUpdateData.InventoryList.Rows.Count;
-                TotRecords = TotRecs;
+                TotRecords = dsUpdateData.InventoryList.Rows.Count;
                 pgbWHQty.MaxValue = TotRecords;
                 pgbWHQty.Value = 0;
                 StartTime = DateTime.Now;
@@ -267,7 +264,7 @@ namespace CalbeTro
         {
             pgbWHQty.DisplayText = e.ProgressPercentage.ToString() + " %";
             TimeSpan Diff = DateTime.Now - StartTime;
-            SecondsRemaining = (int)((Diff.TotalSeconds / (int)pgbWHQty.Value) * ((int)pgbWHQty.MaxValue - (int)pgbWHQty.Value));
+            SecondsRemaining = (int)((Diff.TotalSeconds / pgbWHQty.Value) * (pgbWHQty.MaxValue - pgbWHQty.Value));
             TimeSpan SecondsToFinish = new TimeSpan(0, 0, SecondsRemaining);
 
             lblTimeRemaining.Text = "Time Remaining: " + SecondsToFinish.Hours.ToString("00") + ":" + SecondsToFinish.Minutes.ToString("00") + ":" + SecondsToFinish.Seconds.ToString("00");
@@ -431,8 +428,7 @@ namespace CalbeTro
             // The progress bar maximum comes from the first list; the worker resets it for its
             // pass over the warehouse list.
             taInventoryList.Fill(dsUpdateData.InventoryList);
-            int TotRecs = dsUpdateData.InventoryList.Rows.Count;
-            TotRecords = TotRecs;
+            TotRecords = dsUpdateData.InventoryList.Rows.Count;
             pgbWHQty.MaxValue = TotRecords;
             pgbWHQty.Value = 0;
             StartTime = DateTime.Now;
@@ -465,7 +461,7 @@ namespace CalbeTro
         {
             pgbWHQty.DisplayText = e.ProgressPercentage.ToString() + " %";
             TimeSpan Diff = DateTime.Now - StartTime;
-            SecondsRemaining = (int)((Diff.TotalSeconds / (int)pgbWHQty.Value) * ((int)pgbWHQty.MaxValue - (int)pgbWHQty.Value));
+            SecondsRemaining = (int)((Diff.TotalSeconds / pgbWHQty.Value) * (pgbWHQty.MaxValue - pgbWHQty.Value));
             TimeSpan SecondsToFinish = new TimeSpan(0, 0, SecondsRemaining);
 
             lblTimeRemaining.Text = "Time Remaining: " + SecondsToFinish.Hours.ToString("00") + ":" + SecondsToFinish.Minutes.ToString("00") + ":" + SecondsToFinish.Seconds.ToString("00");
@@ -608,7 +604,7 @@ namespace CalbeTro
                 GRVHeader GRVRecord = new GRVHeader();
                 string GRVNumber = record.GRVNumber;
                 DateTime Trans = record.DeliveryDate.Value;
-                string SUpplier = record.SupplierNumber;
+                string Supplier = record.SupplierNumber;
                 GRVRecord = ErrorMaint.GetGRV(GRVNumber);
 
                 string OrderNumber = GRVRecord.OrderNumber;
@@ -621,7 +617,7 @@ namespace CalbeTro
                 bool Int = GRVRecord.IsInternational;
                 // The delivery date Trans fills every date argument apart from the order date. The
                 // inclusive amount is passed both as a double and as a decimal.
-                FinancialDLLinq.InsertAccPayable(SUpplier, 
+                FinancialDLLinq.InsertAccPayable(Supplier, 
                                                             OrderNumber, 
                                                             Order, 
                                                             GRVNumber, 
@@ -658,13 +654,13 @@ namespace CalbeTro
             {
                 string GRVNumber = record.GRVNumber;
                 DateTime Trans = record.DeliveryDate.Value;
-                string SUpplier = record.SupplierNumber;
+                string Supplier = record.SupplierNumber;
                 string InvNum = record.InvoiceNo;
                 double Inc = (double)record.Inclusive.Value;
 
                 // The inclusive amount is negated for the supplier journal. For example, 1150.00
                 // is written as -1150.00.
-                MelvinixDataLib.FinancialDLLinq.InsertSupplierJournal(SUpplier,
+                MelvinixDataLib.FinancialDLLinq.InsertSupplierJournal(Supplier,
                                                                     "Invoice",
                                                                     GRVNumber,
                                                                     Inc * -1,
@@ -702,7 +698,7 @@ namespace CalbeTro
                 DateTime Closed = record.ClosedDate.Value;
                 string Customer = record.CustomerNumber;
                 InvRecord = ErrorMaint.GetINVH(InvNumber);
-                double Incl = (double)(double)InvRecord.Inclusive.Value;
+                double Incl = (double)InvRecord.Inclusive.Value;
 
                 // The invoice number is passed both as the transaction number and as the
                 // reference. The journal date is the invoice's closed date.
@@ -746,7 +742,7 @@ namespace CalbeTro
                 bool CCard = (bool)(gvINIP.GetRowCellValue(rowHandle, "CCard"));
                 bool EFT = (bool)(gvINIP.GetRowCellValue(rowHandle, "EFT"));
                 InvRecord = ErrorMaint.GetINVH(InvNumber);
-                double Incl = (double)(double)InvRecord.Inclusive.Value;
+                double Incl = (double)InvRecord.Inclusive.Value;
                 string CustomerName = InvRecord.CustomerName;
 
                 GetReceiptNumber();

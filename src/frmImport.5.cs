@@ -162,7 +162,7 @@ namespace CalbeTro
             pgbProcessList.EditValue = PBValue;
 
         }
-        private void PBProcessMAxValue(int PBValue)
+        private void PBProcessMaxValue(int PBValue)
         {
 
             this.pgbProcessList.Properties.Maximum = PBValue;
@@ -223,7 +223,7 @@ namespace CalbeTro
                             // The worker thread may not touch the control directly, so the maximum
                             // is marshalled to the UI thread. It replaces the placeholder maximum
                             // of 1000 set when the run started.
-                            pgbProcessList.BeginInvoke(new MethodInvoker(() => PBProcessMAxValue(INVL.Count)));
+                            pgbProcessList.BeginInvoke(new MethodInvoker(() => PBProcessMaxValue(INVL.Count)));
 
                             foreach (var InvL in INVL)
                             {
@@ -530,8 +530,7 @@ namespace CalbeTro
             // Feeds the unbound column from the bound CaptureTransaction row's Posted flag.
             if (e.Column.FieldName == "colPostedDebt" && e.IsGetData)
             {
-                var posted = ((DataUpdate.CaptureTransaction)e.Row).Posted;
-                e.Value = posted;
+                e.Value = ((DataUpdate.CaptureTransaction)e.Row).Posted;
             }
 
 

@@ -96,8 +96,8 @@ namespace CalbeTro
         /// </summary>
         private void btnUpdateVAT_Click(object sender, EventArgs e)
         {
-            double x = Parameters.GetVAT();
-            if (x == 14)
+            double VATRate = Parameters.GetVAT();
+            if (VATRate == 14)
             {
                 using (var FDB = new MelvinixDataContext())
                 {
@@ -114,7 +114,7 @@ namespace CalbeTro
                     list = FDB.Inventories.ToList();
                     foreach (var item in list)
                     {
-                        double RoundedSelling = InventoryDLLINQ.RoundSell((double)item.UnitPrice);
+                        double RoundedSelling = InventoryDLLINQ.RoundSell(item.UnitPrice);
                         item.UnitPrice = RoundedSelling;
                         // Each rounded price is saved as soon as it is set. If the loop fails
                         // partway, the items before it keep their rounded price and the rest keep

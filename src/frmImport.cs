@@ -134,8 +134,8 @@ namespace CalbeTro
                     int useCorporate = rparam.CorporateCard ? 1 : 0;
                     int defaultTill;
 
-                    DataRow row2 = this.taWareHouseList.GetFirstWareHouse().Rows[0];
-                    defaultTill = (int)row2["TillNumber"];
+                    DataRow warehouseRow = this.taWareHouseList.GetFirstWareHouse().Rows[0];
+                    defaultTill = (int)warehouseRow["TillNumber"];
 
                     int taxNumber = Convert.ToInt32(vatNumber);
 
@@ -150,11 +150,11 @@ namespace CalbeTro
                                 int financialPeriod = (transactionDate.Year * 100) + transactionDate.Month;
                                 int ledger = CommonRoutines.GetLedger(customerNumber, useLoyaltyCard, useCorporate);
                                 var account = context.CustomerAccountTypes.FirstOrDefault(a => a.AccountType == ledger);
-                                string accouNumber;
+                                string accountNumber;
                                 if (account != null)
-                                    accouNumber = account.AccountNumber.Trim();
+                                    accountNumber = account.AccountNumber.Trim();
                                 else
-                                    accouNumber = "04/99";
+                                    accountNumber = "04/99";
 
 
                                 decimal exclusive = nett;
@@ -174,7 +174,7 @@ namespace CalbeTro
 
                                 newRow.CustomerNumber = customerNumber;
                                 newRow.CustomerName = customerName;
-                                newRow.AccountNumber = accouNumber;
+                                newRow.AccountNumber = accountNumber;
                                 newRow.InvoiceNo = CommonRoutines.GetNewInvoiceNumber();
                                 newRow.TransactionType = COMMINTransTypes.Sales.GetStringValueOf();
                                 newRow.Amount = amount;
@@ -208,17 +208,17 @@ namespace CalbeTro
                                 context.SaveChanges();
 
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Item] (AccountType,AccountNumber,TransType,DocumentNumber,DocDate,ItemCode,Description,UnitPrice,Qty,Total,VAT,Sinc)" +
-                                                                    "VALUES ('" + ledger + "','" + SqlText(accouNumber) + "', 'DN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
+                                                                    "VALUES ('" + ledger + "','" + SqlText(accountNumber) + "', 'DN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
                                                                     "'" + SqlText(rparam.DNLeft) + "', " +
                                                                     "'RECEIPTED DEPOSIT ON INVOICE, RECEIPT NO. " + SqlText(newRow.RECNO) + "', 0, 0,  0, 0, 'False')");
 
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Item] (AccountType,AccountNumber,TransType,DocumentNumber,DocDate,ItemCode,Description,UnitPrice,Qty,Total,VAT,Sinc)" +
-                                                                    "VALUES ('" + ledger + "','" + SqlText(accouNumber) + "', 'DN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
+                                                                    "VALUES ('" + ledger + "','" + SqlText(accountNumber) + "', 'DN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
                                                                     "'" + SqlText(rparam.DNMid) + "', " +
                                                                     "'DEPOSIT BALANCE FROM RECEIPT NO. " + SqlText(newRow.RECNO) + "','" + exclusiveText + "','" + 1 + "','" + exclusiveText + "',0, 'False')");
 
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Item] (AccountType,AccountNumber,TransType,DocumentNumber,DocDate,ItemCode,Description,UnitPrice,Qty,Total,VAT,Sinc)" +
-                                                                    "VALUES ('" + ledger + "','" + SqlText(accouNumber) + "', 'DN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
+                                                                    "VALUES ('" + ledger + "','" + SqlText(accountNumber) + "', 'DN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
                                                                     "'" + SqlText(rparam.DNRight) + "', " +
                                                                     "'" + SqlText(customerName) + "', 0, 0,  0,0, 'False')");
 
@@ -242,11 +242,11 @@ namespace CalbeTro
                                 int financialPeriod = (transactionDate.Year * 100) + transactionDate.Month;
                                 int ledger = CommonRoutines.GetLedger(customerNumber, useLoyaltyCard, useCorporate);
                                 var account = context.CustomerAccountTypes.FirstOrDefault(a => a.AccountType == ledger);
-                                string accouNumber;
+                                string accountNumber;
                                 if (account != null)
-                                    accouNumber = account.AccountNumber.Trim();
+                                    accountNumber = account.AccountNumber.Trim();
                                 else
-                                    accouNumber = "04/99";
+                                    accountNumber = "04/99";
 
 
                                 decimal exclusive = -nett;
@@ -266,7 +266,7 @@ namespace CalbeTro
 
                                 newRow.CustomerNumber = customerNumber;
                                 newRow.CustomerName = customerName;
-                                newRow.AccountNumber = accouNumber;
+                                newRow.AccountNumber = accountNumber;
                                 newRow.InvoiceNo = CommonRoutines.GetNewCreditNumber();
                                 newRow.TransactionType = COMMINTransTypes.Returns.GetStringValueOf();
                                 newRow.Amount = -amount;
@@ -300,17 +300,17 @@ namespace CalbeTro
                                 context.SaveChanges();
 
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Item] (AccountType,AccountNumber,TransType,DocumentNumber,DocDate,ItemCode,Description,UnitPrice,Qty,Total,VAT,Sinc)" +
-                                                                    "VALUES ('" + ledger + "','" + SqlText(accouNumber) + "', 'CN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
+                                                                    "VALUES ('" + ledger + "','" + SqlText(accountNumber) + "', 'CN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
                                                                     "'" + SqlText(rparam.CreditDesc1) + "', " + "'RECEIPTED DEPOSIT ON INVOICE, RECEIPT NO. " + SqlText(newRow.RECNO) + "', " +
                                                                     "0,0,  0, 0, 'False')");
 
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Item] (AccountType,AccountNumber,TransType,DocumentNumber,DocDate,ItemCode,Description,UnitPrice,Qty,Total,VAT,Sinc)" +
-                                                                    "VALUES ('" + ledger + "','" + SqlText(accouNumber) + "', 'CN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
+                                                                    "VALUES ('" + ledger + "','" + SqlText(accountNumber) + "', 'CN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
                                                                     "'" + SqlText(rparam.CreditDesc2) + "', " + "'DEPOSIT BALANCE FROM RECEIPT NO. " + SqlText(newRow.RECNO) + "', " +
                                                                     "'" + exclusiveText + "','" + 1 + "', '" + exclusiveText + "', 0, 'False')");
 
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Item] (AccountType,AccountNumber,TransType,DocumentNumber,DocDate,ItemCode,Description,UnitPrice,Qty,Total,VAT,Sinc)" +
-                                                                    "VALUES ('" + ledger + "','" + SqlText(accouNumber) + "', 'CN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
+                                                                    "VALUES ('" + ledger + "','" + SqlText(accountNumber) + "', 'CN', '" + SqlText(newRow.InvoiceNo) + "', " + financialPeriod + "," +
                                                                     "'" + SqlText(rparam.CreditDesc3) + "', " + "'" + SqlText(customerName) + "', 0, 0,  0,0, 'False')");
 
                                 ExecuteCommand.ExecuteInsertCommand(ref rst, "INSERT INTO [Debtor] (TransType,YearNumber,MonthNumber,DocumentNumber,TransDate,CustomerNumber," +
@@ -360,7 +360,7 @@ namespace CalbeTro
 
         #region Misc Routines/Methods
 
-        private void TimeRemaining(int F, int y, Label lblT, ref DateTime StartTimeUsed)
+        private void TimeRemaining(int Done, int Total, Label lblT, ref DateTime StartTimeUsed)
         {
 
             string TimePeriod = string.Empty;
@@ -371,10 +371,10 @@ namespace CalbeTro
 
             TimeSpan TotalTime = DateTime.Now - StartTimeUsed;
 
-            decimal Perc = (decimal)F / y;
+            decimal Perc = (decimal)Done / Total;
             decimal Remain = (decimal)TotalTime.TotalMinutes / Perc - (decimal)TotalTime.TotalMinutes;
             if (Remain == 0)
-                Remain = System.Math.Round((decimal)TotalTime.TotalMinutes / (decimal)F, 1);
+                Remain = System.Math.Round((decimal)TotalTime.TotalMinutes / (decimal)Done, 1);
             if (Remain == 0)
                 Remain = System.Math.Round((decimal)TotalTime.TotalSeconds / 60, 1);
 
