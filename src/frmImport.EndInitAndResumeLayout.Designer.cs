@@ -2,7 +2,7 @@ namespace CalbeTro
 {
     partial class frmImport
     {
-        private void InitializeComponentPart6()
+        private void EndInitAndResumeLayout()
         {
             ((System.ComponentModel.ISupportInitialize)(this.bsInventoryWHList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsUpdateData)).EndInit();

@@ -13,7 +13,7 @@ namespace CalbeTro
 
     public partial class frmImport : KryptonForm
     {
-        private void InitializeComponentPart3()
+        private void InitializePaymentAndDuplicateInvoiceTabs()
         {
             this.supplierNumberDataGridViewTextBoxColumn1.HeaderText = "SupplierNumber";
             this.supplierNumberDataGridViewTextBoxColumn1.Name = "supplierNumberDataGridViewTextBoxColumn1";

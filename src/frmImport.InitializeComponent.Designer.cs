@@ -831,10 +831,10 @@ public partial class frmImport : KryptonForm
         this.tabInv.BorderWidth = 1;
         this.tabInv.Controls.Add(this.tabPage1);
         this.tabInv.Controls.Add(this.tabPage3);
-        InitializeComponentPart2();
-        InitializeComponentPart3();
-        InitializeComponentPart4();
-        InitializeComponentPart5();
-        InitializeComponentPart6();
+        InitializeProcessInventoryAndSupplierErrorTabs();
+        InitializePaymentAndDuplicateInvoiceTabs();
+        InitializeInvoiceErrorAndCaptureTabs();
+        InitializeWarehouseCostAndDocsTabs();
+        EndInitAndResumeLayout();
     }
 }

@@ -17,7 +17,7 @@ namespace CalbeTro
     public partial class frmImport : ComponentFactory.Krypton.Toolkit.KryptonForm
     {
     
-        private void InitializeComponentPart4()
+        private void InitializeInvoiceErrorAndCaptureTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmImport));
             this.labelControl23.Size = new System.Drawing.Size(24, 16);

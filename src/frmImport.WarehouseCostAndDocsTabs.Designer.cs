@@ -26,7 +26,7 @@ namespace CalbeTro
         /// Lays out the review, cost and document tabs; bgwLoadGTB and bgwGetCostItems leave
         /// WorkerReportsProgress false, so ReportProgress on them throws.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeWarehouseCostAndDocsTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmImport));
             // 

@@ -4,7 +4,7 @@ namespace CalbeTro
 
 	public partial class frmImport : global::ComponentFactory.Krypton.Toolkit.KryptonForm
 	{
-		private void InitializeComponentPart2()
+		private void InitializeProcessInventoryAndSupplierErrorTabs()
 		{
 			this.tabInv.Controls.Add(this.tabPage5);
 			this.tabInv.Controls.Add(this.tabPage6);
