@@ -15,7 +15,7 @@ namespace CalbeTro
     {
         public static List<CustomerCommDoc> LoadCustCommDocs(string Filter)
         {
-            List<CustomerCommDoc> lstNames = new List<CustomerCommDoc>();
+            List<CustomerCommDoc> lstDocs = new List<CustomerCommDoc>();
             Expression<Func<CustomerCommDoc, bool>> predicate;
 
             try
@@ -33,7 +33,7 @@ namespace CalbeTro
                     }
                     // ToList runs the query before the context is disposed; returning the
                     // unexecuted query would fail once the using block ends.
-                    lstNames = TM.CustomerCommDocs.Where(predicate).OrderBy(x => x.DocID).ToList();
+                    lstDocs = TM.CustomerCommDocs.Where(predicate).OrderBy(x => x.DocID).ToList();
                 }
             }
             catch (Exception)
@@ -41,7 +41,7 @@ namespace CalbeTro
                 // Rethrows unchanged; a database failure leaves the caller with no list at all.
                 throw;
             }
-            return lstNames;
+            return lstDocs;
         }
 
     }
